@@ -108,7 +108,7 @@ namespace setup
                 status_ok = false;
             }
             //
-            if (d_drive == s_drive)
+            if (d_drive.Replace('\\', '/') == s_drive.Replace('\\', '/'))
             {
                 DialogResult result = MessageBox.Show("インストール先フォルダーが同じです。", "ドライブ指定異常");
                 status_ok = false;
@@ -150,7 +150,6 @@ namespace setup
                     {
                         //set_allshortcutのコードを実行
                         set_allshortcut();
-                        this.label_shortcut_result.Text = "デスクトップにショートカットを設定しました。";
                         status = 4;
                     }
                     break;
