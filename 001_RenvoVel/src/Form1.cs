@@ -5,16 +5,9 @@ using ClosedXML.Excel;
 using ClosedXML.Excel.Drawings;
 
 
-using static Invoice_controll_system.Class_Denpyou_info;
-using static Invoice_controll_system.Class_Data_designate_system;
 using static Invoice_controll_system.Class_Product_iteM;
-using static Invoice_controll_system.Class_date_seT;
-using static Invoice_controll_system.Class_SyouhiN_data_difine;
-using static Invoice_controll_system.UtilitY_Class;
 using static System.Windows.Forms.Screen;
 using static System.Security.Cryptography.ECCurve;
-
-using static RenvoVel.Form42_SyouhiN;
 
 namespace Invoice_controll_system
 {
@@ -24,6 +17,224 @@ namespace Invoice_controll_system
     /// 
     public partial class Form1 : Form
     {
+        /*============================================================================
+           フォーム共通の定数・変数
+        */
+        public string BASE_FOLDER = "FENVINEX";          // 作業フォルダ名
+        public bool FreeSpire_use = false;
+
+        private const int Cont_disp2 = 30;               // 表２の行数
+        private const int Cont_disp1_disp2 = 45;         // 表１＋表２の行数
+        private const int CONT_H_item = 31;              // 31行目以降の色替え
+        private const int c_view1 = 0;
+        private const int c_Syouhinmei = 1;
+        private const int c_Suuryou = 2;
+        private const int c_Tani = 3;
+        private const int c_Tanka = 4;
+        private const int c_Kingaku = 5;
+        private const int c_Shubetsu = 6;
+        private const int my_mycode = 0;
+        private const int my_mymsg1 = 1;
+        private const int my_mymsg2 = 2;
+        private const int my_mymsg3 = 3;
+        private const int my_mymsg4 = 4;
+        private const int my_mymsg5 = 5;
+        private const int my_mykouza2 = 6;
+        private const int my_myinvoice = 7;
+
+        public Class_PropertY Class_property;
+        public Class_Log_joB Class_log_job;
+        public Class_Listbox_log_controlL Listbox_log_controll;
+        public Class_Product_iteM Class_Product_item;
+        public Class_My_data_controlL Class_My_data_Controll;
+        public Class_User_msg_controlL Class_User_Msg_Controll;
+        public Class_Rirekifile_controlL Class_Rirekifile_controll;
+        public Class_PrintjoB Class_Printjob;
+        public Class_PassworD Class_password;
+        private Class_No_FILE_controlL Class_No_FILE_controll;
+        private Class_Numbers_converT Class_Numbers_convert = new Class_Numbers_converT();
+        private Class_Edit_scalE class_Edit_scalE = new Class_Edit_scalE();
+
+        private JobmodE Jobmode;
+        private Msg_iteM[] Msg_item_arry = new Msg_iteM[5];
+        private Attri_stR Attri_str = new Attri_stR();
+        private Line_para_tbL line_para_tbl;
+        public Line_iteM[] Line_item_tbl;
+        private Class_Product_iteM.Cyouhyou_pagE vpage;
+        private View_poinT[] vpoint = new View_poinT[2];
+        private DataGridView V_view;
+        private ViewseL V_no;
+        private Disp_positioN[] Disp_position = {
+            new Disp_positioN { start_offset = 0, disp_cnt = 15 },
+            new Disp_positioN { start_offset = 15, disp_cnt = Cont_disp2 } };
+        private DataGridViewContentAlignment[] al_arr = {
+            DataGridViewContentAlignment.MiddleCenter, DataGridViewContentAlignment.MiddleLeft,
+            DataGridViewContentAlignment.MiddleRight, DataGridViewContentAlignment.MiddleCenter,
+            DataGridViewContentAlignment.MiddleRight, DataGridViewContentAlignment.MiddleRight,
+            DataGridViewContentAlignment.MiddleCenter };
+        private Color cur_viewline_color = Color.White;
+
+        public string[] str_productgoukei = { "", "" };
+        public string[] str_productsyouhizei = { "", "" };
+        private int[] denpyou_for_goukei = new int[2];
+        private int[] denpyou_for_syouhizei = new int[2];
+        private int[] kasan_for_goukei = new int[2];
+        private int[] kasan_for_syouhizei = new int[2];
+        private int[] zei_ritsu = new int[2];
+        private int kasan_for_syoukei, kasan_w_tax, zei_p, grand_total;
+        private int use_line_count, set_position, cur_step;
+        private string last_no_str = "", cur_producttotal = "";
+
+        public string cur_productfilename = "";
+        public string cur_excel_N0name = "", cur_excel_N1name = "", cur_excel_S0name = "", cur_excel_S1name = "";
+        public string cur_excel_M0name = "", cur_excel_M1name = "", cur_excel_R0name = "", cur_excel_R1name = "";
+        public string cur_excel_U0name = "", cur_excel_U1name = "";
+        public string cur_pdf_N0name = "", cur_pdf_N1name = "", cur_pdf_S0name = "", cur_pdf_S1name = "";
+        public string cur_pdf_M0name = "", cur_pdf_M1name = "", cur_pdf_R0name = "", cur_pdf_R1name = "";
+        public string cur_pdf_U0name = "", cur_pdf_U1name = "";
+        private Excel_pdf_use_tbL Excel_pdf_use_tbl = new Excel_pdf_use_tbL();
+
+        private My_datE My_date_Mitsumori = new My_datE();
+        private My_datE My_date_Ukesyo = new My_datE();
+        private My_datE My_date_Nouhin = new My_datE();
+        private My_datE My_date_Seikyuu = new My_datE();
+        private My_datE My_date_Ryousyuu = new My_datE();
+
+        // サブウインドウ
+        private Form3_Rireki fm3;
+        private Form22_User_seT fm22_user_set;
+        private Form_MSG4_boX fm_MSG4;
+        private Form44_SyouhiN fm44_syouhin;
+        private Form23_MyfilE fm23_myfile;
+        private Form_TenkeY tenkey_box;
+        private Form_Tani_seT form_tani_set_box;
+        private Form_MaintenancE fm_maintenance;
+        private FormC_BackupdeletE fm_BackupdeletE;
+
+        public Form1()
+        {
+            clr_all_MSG();
+            InitializeComponent();
+
+            Class_property = new Class_PropertY(this);
+            Class_log_job = new Class_Log_joB(this);
+            Listbox_log_controll = new Class_Listbox_log_controlL(this);
+            Class_password = new Class_PassworD();
+            Class_My_data_Controll = new Class_My_data_controlL(this);
+            Class_User_Msg_Controll = new Class_User_msg_controlL(this);
+            Class_User_Msg_Controll.road_User_msg_file();
+            Class_Rirekifile_controll = new Class_Rirekifile_controlL(this);
+            Class_Product_item = new Class_Product_iteM(this);
+            Class_Printjob = new Class_PrintjoB(this);
+            Class_No_FILE_controll = new Class_No_FILE_controlL(this);
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            class_Edit_scalE.edit_bairitu(Width, Height, PrimaryScreen.Bounds.Width, PrimaryScreen.Bounds.Height);
+            clr_Line_item_tbl();
+            datagridview_start(ViewseL.View1);
+            datagridview_start(ViewseL.View2);
+            V_view = dataGridView1;
+            V_no = ViewseL.View1;
+            start_line_para();
+
+            Re_goukei_button_OFF();
+            button_debug1_EIDI();
+            disp_Kensaku_button();
+            button_line_syouhizei1.Text = new Class_Disp_syouhizei_buttoN(this).get_ZEIRITSU(1);
+            button_line_syouhizei2.Text = new Class_Disp_syouhizei_buttoN(this).get_ZEIRITSU(2);
+            Text = Class_property.get_PROGRAM_TITLE();
+
+            Form3_set();
+            Form22_user_set_set();
+            fm_MSG4 = new Form_MSG4_boX(this, null, false);
+
+            go_SINKI_proc();
+        }
+
+        /*============================================================================
+           タイマー：ボタン色戻し、伝票No色
+        */
+        private void timer2_start(int interval)
+        {
+            timer2.Interval = interval;
+            timer2.Start();
+        }
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            timer2.Stop();
+            button_SINKI_timer2_if();
+            button_M_Print_color_if();
+            button_U_Print_color_if();
+            button_N_Print_color_if();
+            button_S_Print_color_if();
+            button_R_Print_color_if();
+        }
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (Class_No_FILE_controll.check_No_color_timing(timer1.Interval))
+            {
+                if (Class_No_FILE_controll.check_same_no_user(textBox_No_code.Text, textBox_USER_code.Text))
+                {
+                    textBox_No_code.BackColor = Color.LightPink;     // 登録済み
+                }
+                else
+                {
+                    draw_No_color_normal();
+                }
+            }
+        }
+        private void check_No_color_req()
+        {
+            Class_No_FILE_controll.No_color_req_start(timer1.Interval);
+        }
+        private void draw_No_color_normal()
+        {
+            textBox_No_code.BackColor = Color.White;
+        }
+        private void clr_No_code()
+        {
+            textBox_No_code.Text = string.Empty;
+            draw_No_color_normal();
+        }
+        private void reset_MSG_area()
+        {
+            clr_all_MSG();
+            disp_msg1_msg4(Jobmode);
+        }
+        private void view_rightview_color()
+        {
+            for (int i = 0; i < dataGridView2.RowCount; i++)
+            {
+                dataGridView2.Rows[i].DefaultCellStyle.BackColor = (i + 16 < CONT_H_item) ? Color.Honeydew : Color.Aquamarine;
+            }
+        }
+        public string eject_camma(string sstr)
+        {
+            return new Class_E_kingakU().except_comma(sstr);
+        }
+        public string get_str_syouhizei(ZeiritsU zeiritsu)
+        {
+            if (zeiritsu == ZeiritsU.ZEIRITSU0)
+            {
+                return Class_property.get_SYOUHIZEIRITSU0() + "%";
+            }
+            return Class_property.get_SYOUHIZEIRITSU1() + "%";
+        }
+        public string get_DotNetZip_msg()
+        {
+            return "ZIP圧縮には DotNetZip (Ionic.Zip, Microsoft Public License) を使用しています。";
+        }
+        public string get_closedXML_msg()
+        {
+            return "EXCEL作成には ClosedXML (MIT License) を使用しています。";
+        }
+        public void mail_cannot_dialog()
+        {
+            new Class_Err_dialoG("メールを送信できませんでした。\n\nOutlookの設定を御確認下さい。", "メール送信不可", Color.Red);
+        }
+
         /*============================================================================
            data enty from View
         */

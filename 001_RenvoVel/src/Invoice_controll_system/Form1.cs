@@ -10,21 +10,6 @@ namespace Invoice_controll_system
 
         //サブウインドウ部品変数
 
-        enum ViewseL
-        {
-            View1,
-            View2
-        }
-
-        enum JobmodE  //メニュー状態略称
-        {     
-            Nouhinsyo_mode,     //納品書
-            Seikyuusyo_mode,    //請求書
-            Ukesyo_mode,        //受注書
-            Mistumorisyo_mode,  //見積な書
-            Ryousyuusyo_mode,    //領収書
-        }
-
         /*************************************************************
             初　期　化
         *************************************************************/

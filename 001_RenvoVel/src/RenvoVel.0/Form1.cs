@@ -16,22 +16,6 @@ namespace Invoice_controll_system
 {
     public partial class Form1 : Form
     {
-        public struct Attri_stR
-        {
-            public string Str_P;
-            public string Str_S;
-            public string Str_T;
-            public string Str_W;
-            public string Str_N;
-            public string Str_G;
-        };
-
-        public struct Line_para_tbL
-        {
-            public string line_para;
-            public string kingaku;
-        };
-
         private void go_Form8()
         {
             Form Form8_Userbetsu_List = new Form8_Userbetsu_lisT(this);

@@ -34,6 +34,7 @@ namespace Invoice_controll_system
 
             fm1.Listbox_log_add(disp);
             List_log_tbl.Add(disp);
+            fm1.Log_add(msg);
 
             return true;
         }

@@ -810,7 +810,7 @@ namespace Invoice_controll_system
             cur_productfilename = spath;             // 見積書固有
 
             string[] spt = spath.Split('\\');
-            string[] spt0 = spt[3].Split('.');
+            string[] spt0 = Path.GetFileName(spath).Split('.');
             string ch_path = Class_property.get_PATH_EXCEL();
             ch_path = ch_path + "\\" + spt0[0];
             cur_excel_N0name = ch_path + "N0.xlsx";

@@ -66,7 +66,7 @@ namespace Invoice_controll_system
             s_folder = s_folder + "\\" + ss2[0];
             p_folder = p_folder + "\\" + ss2[0];
 
-            string sNouhinsyono = fm1.Class_property.get_USE_NOUHINSYO_DATE();
+            bool sNouhinsyono = fm1.Class_property.get_USE_NOUHINSYO_DATE();
 
 
             int sheetcnt = get_Sheet_cnt(last_seq);

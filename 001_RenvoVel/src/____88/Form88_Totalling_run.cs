@@ -44,7 +44,7 @@ namespace Invoice_controll_system {
             label_Midashi_0.Text = "年間集計";
             label_Midashi_0.Update();
             //
-            if (user_or_allsel == User_or_allseL.Userlist_SEL) {
+            if (user_or_allsel == User_or_allseL.User_SEL) {
                 label_midashi_1.Text = "取引先別集計　" + user_msg_item.codeno + " ";
             }
             else if(user_or_allsel == User_or_allseL.AllUser_SEL) {
@@ -153,7 +153,7 @@ namespace Invoice_controll_system {
             //
             //file_name
             file_p = fm88_totaling_main.rireki_folder;//getFiles()のパスを設定する
-            if (user_or_allsel == User_or_allseL.Userlist_SEL) {
+            if (user_or_allsel == User_or_allseL.User_SEL) {
                 //
                 //選択した取引先別の集計を編集
                 //
@@ -219,7 +219,7 @@ namespace Invoice_controll_system {
                 //s_fileより、請求年、User_code、請求日を取得、年間集計のqへ登録
                 string[] buff = s_file.Split(',');
                 bool ok;
-                if (user_or_allsel == User_or_allseL.Userlist_SEL || user_or_allsel == User_or_allseL.AllUser_SEL) {
+                if (user_or_allsel == User_or_allseL.User_SEL || user_or_allsel == User_or_allseL.AllUser_SEL) {
                     //選択した取引先別の集計　全引先集計
                     ok = Total_year_control.add_year_line(str_select_year, user_msg_item.codeno, buff[11], buff[17], buff[18],buff[19], buff[20]);
                 }
@@ -292,7 +292,7 @@ namespace Invoice_controll_system {
                     //
                     int user_msg_cnt = Total_year_control.get_CNT_user_msg();
                     //
-                    if (sel == User_or_allseL.Userlist_SEL || sel == User_or_allseL.AllUser_SEL) {
+                    if (sel == User_or_allseL.User_SEL || sel == User_or_allseL.AllUser_SEL) {
                         //選択した取引先別の集計　全引先集計
                         var List_data = Total_year_control.class_total_month_tbl.total_line_data;
                         int j;

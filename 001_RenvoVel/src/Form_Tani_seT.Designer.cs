@@ -1,0 +1,169 @@
+﻿namespace Invoice_controll_system
+{
+    partial class Form_Tani_seT
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージド リソースを破棄する場合は true、破棄しない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        /// <summary>
+        /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディターで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.label_code = new System.Windows.Forms.Label();
+            this.textBox_code = new System.Windows.Forms.TextBox();
+            this.label_tani = new System.Windows.Forms.Label();
+            this.textBox_tani = new System.Windows.Forms.TextBox();
+            this.button_Select = new System.Windows.Forms.Button();
+            this.button_Regist = new System.Windows.Forms.Button();
+            this.button_Delete = new System.Windows.Forms.Button();
+            this.button_Close = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // listBox1
+            // 
+            this.listBox1.Font = new System.Drawing.Font("MS Gothic", 10F);
+            this.listBox1.FormattingEnabled = true;
+            this.listBox1.ItemHeight = 13;
+            this.listBox1.Location = new System.Drawing.Point(12, 12);
+            this.listBox1.Name = "listBox1";
+            this.listBox1.Size = new System.Drawing.Size(480, 232);
+            this.listBox1.TabIndex = 0;
+            this.listBox1.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.listBox1.DoubleClick += new System.EventHandler(this.listBox1_DoubleClick);
+            // 
+            // label_code
+            // 
+            this.label_code.AutoSize = true;
+            this.label_code.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label_code.Location = new System.Drawing.Point(12, 258);
+            this.label_code.Name = "label_code";
+            this.label_code.TabIndex = 1;
+            this.label_code.Text = "コード";
+            // 
+            // textBox_code
+            // 
+            this.textBox_code.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.textBox_code.Location = new System.Drawing.Point(84, 254);
+            this.textBox_code.Name = "textBox_code";
+            this.textBox_code.Size = new System.Drawing.Size(228, 22);
+            this.textBox_code.TabIndex = 2;
+            // 
+            // label_tani
+            // 
+            this.label_tani.AutoSize = true;
+            this.label_tani.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label_tani.Location = new System.Drawing.Point(252, 258);
+            this.label_tani.Name = "label_tani";
+            this.label_tani.TabIndex = 3;
+            this.label_tani.Text = "単位";
+            // 
+            // textBox_tani
+            // 
+            this.textBox_tani.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.textBox_tani.Location = new System.Drawing.Point(324, 254);
+            this.textBox_tani.Name = "textBox_tani";
+            this.textBox_tani.Size = new System.Drawing.Size(228, 22);
+            this.textBox_tani.TabIndex = 4;
+            // 
+            // button_Select
+            // 
+            this.button_Select.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Select.Location = new System.Drawing.Point(12, 290);
+            this.button_Select.Name = "button_Select";
+            this.button_Select.Size = new System.Drawing.Size(110, 32);
+            this.button_Select.TabIndex = 5;
+            this.button_Select.Text = "選択";
+            this.button_Select.UseVisualStyleBackColor = true;
+            this.button_Select.Click += new System.EventHandler(this.button_Select_Click);
+            // 
+            // button_Regist
+            // 
+            this.button_Regist.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Regist.Location = new System.Drawing.Point(130, 290);
+            this.button_Regist.Name = "button_Regist";
+            this.button_Regist.Size = new System.Drawing.Size(110, 32);
+            this.button_Regist.TabIndex = 6;
+            this.button_Regist.Text = "登録";
+            this.button_Regist.UseVisualStyleBackColor = true;
+            this.button_Regist.Click += new System.EventHandler(this.button_Regist_Click);
+            // 
+            // button_Delete
+            // 
+            this.button_Delete.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Delete.Location = new System.Drawing.Point(248, 290);
+            this.button_Delete.Name = "button_Delete";
+            this.button_Delete.Size = new System.Drawing.Size(110, 32);
+            this.button_Delete.TabIndex = 7;
+            this.button_Delete.Text = "削除";
+            this.button_Delete.UseVisualStyleBackColor = true;
+            this.button_Delete.Click += new System.EventHandler(this.button_Delete_Click);
+            // 
+            // button_Close
+            // 
+            this.button_Close.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Close.Location = new System.Drawing.Point(366, 290);
+            this.button_Close.Name = "button_Close";
+            this.button_Close.Size = new System.Drawing.Size(110, 32);
+            this.button_Close.TabIndex = 8;
+            this.button_Close.Text = "閉じる";
+            this.button_Close.UseVisualStyleBackColor = true;
+            this.button_Close.Click += new System.EventHandler(this.button_Close_Click);
+            // 
+            // Form_Tani_seT
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.ClientSize = new System.Drawing.Size(504, 334);
+            this.Controls.Add(this.button_Close);
+            this.Controls.Add(this.button_Delete);
+            this.Controls.Add(this.button_Regist);
+            this.Controls.Add(this.button_Select);
+            this.Controls.Add(this.textBox_tani);
+            this.Controls.Add(this.label_tani);
+            this.Controls.Add(this.textBox_code);
+            this.Controls.Add(this.label_code);
+            this.Controls.Add(this.listBox1);
+            this.Name = "Form_Tani_seT";
+            this.Text = "単位設定";
+            this.Load += new System.EventHandler(this.Form_Tani_seT_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ListBox listBox1;
+        private System.Windows.Forms.Label label_code;
+        private System.Windows.Forms.TextBox textBox_code;
+        private System.Windows.Forms.Label label_tani;
+        private System.Windows.Forms.TextBox textBox_tani;
+        private System.Windows.Forms.Button button_Select;
+        private System.Windows.Forms.Button button_Regist;
+        private System.Windows.Forms.Button button_Delete;
+        private System.Windows.Forms.Button button_Close;
+    }
+}
