@@ -31,7 +31,7 @@ namespace Tests
         }
 
         // Runs a job that may show modal boxes; every form opened during it is closed again.
-        public static string[] Answering(Action job)
+        public static string[] Answering(Action job, DialogResult answer = DialogResult.Cancel)
         {
             var seen = new System.Collections.Generic.List<string>();
             var before = new System.Collections.Generic.HashSet<Form>();
@@ -43,7 +43,7 @@ namespace Tests
                 {
                     if (before.Contains(f)) continue;
                     seen.Add(f.Text);
-                    f.Close();
+                    if (f.Modal) f.DialogResult = answer; else f.Close();
                 }
             };
             timer.Start();

@@ -37,6 +37,7 @@
             this.monthCalendar1.MaxSelectionCount = 1;
             this.monthCalendar1.Location = new System.Drawing.Point(12, 12);
             this.monthCalendar1.Name = "monthCalendar1";
+            this.monthCalendar1.Size = new System.Drawing.Size(227, 162);
             this.monthCalendar1.TabIndex = 0;
             this.monthCalendar1.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.monthCalendar1_DateSelected);
             // 
