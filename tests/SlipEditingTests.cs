@@ -200,9 +200,11 @@ namespace Tests
                 Assert.Equal(s.Get<TextBox>("textBox_Mitsumoribi").Text, box.Text);
                 Forms.Call(s.Fm1, "textBox_Seikyuubi_MouseDown", box, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0));
                 var cal = Open<Form_CalendeR3>();
-                var day = new DateTime(2025, 3, 31);
-                Forms.Call(cal, "monthCalendar1_DateSelected", null, new DateRangeEventArgs(day, day));
-                Assert.Equal("2025年 3月31日", s.Get<TextBox>("textBox_Seikyuubi").Text);
+                Forms.Click(cal, "button_Prev_Click");
+                var day = cal.Controls.OfType<Button>().First(b => b.Visible && b.Text == "28");
+                Forms.Call(cal, "day_button_Click", day, EventArgs.Empty);
+                var last = DateTime.Today.AddMonths(-1);
+                Assert.Equal(string.Format("{0,4}年{1,2}月28日", last.Year, last.Month), s.Get<TextBox>("textBox_Seikyuubi").Text);
             }
         }
 
