@@ -57,6 +57,13 @@ namespace Tests
             foreach (Form f in Application.OpenForms) yield return f;
         }
 
+        // Pumps messages until the condition holds (background saves of the program finish on the UI thread).
+        public static void Until(Func<bool> done, int ms = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end && !done()) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+        }
+
         public static void Pump(int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
