@@ -180,7 +180,7 @@ namespace Invoice_controll_system
             string  ssyouhizei  = fm1.add_str_str( fm8_userbetsu_list.rireki_syouhizei[0],
                                                    fm8_userbetsu_list.rireki_syouhizei[1]);
 
-            string  sgoukei_all = fm1.add_str_str( sgoukei,ssyouhizei);
+            string  sgoukei_all = sgoukei;            // 合計は税込み
 
             camma_str = "\\"+e_camma.apend_comma(sgoukei_all);
             ws.Cell("D10").Value = camma_str;
@@ -214,7 +214,7 @@ namespace Invoice_controll_system
                                           fm8_userbetsu_list.Kingaku_rireki_list_array[View_p].Goukei1);
                 ssyouhizei = fm1.add_str_str(fm8_userbetsu_list.Kingaku_rireki_list_array[View_p].Syouhizei0,
                                              fm8_userbetsu_list.Kingaku_rireki_list_array[View_p].Syouhizei1);
-                sgoukei_all = fm1.add_str_str(sgoukei, ssyouhizei);
+                sgoukei_all = sgoukei;
 
                 ref_cell        = "H"+sws_line;
                 ws.Cell(ref_cell).Value = "\\"+e_camma.apend_comma(sgoukei_all);
