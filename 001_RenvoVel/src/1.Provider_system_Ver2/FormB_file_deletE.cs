@@ -381,7 +381,8 @@ namespace Invoice_controll_system
             string s_folder = s_path;
             string s_wk;
             string s_folder_name = s_name;
-            //ファイル取得
+            //ファイル取得（一括請求書・リストのフォルダは未作成のことがある）
+            Directory.CreateDirectory(s_folder);
             string[] str = Directory.GetFiles(s_folder);
 
             for (int jj = 0; jj < str.Length; jj++)
