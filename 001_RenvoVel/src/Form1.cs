@@ -1,13 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ClosedXML.Excel;
-using ClosedXML.Excel.Drawings;
 
 
 using static Invoice_controll_system.Class_Product_iteM;
 using static System.Windows.Forms.Screen;
-using static System.Security.Cryptography.ECCurve;
 
 namespace Invoice_controll_system
 {

@@ -1,16 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO;	//Debug
-using System.Xml.Linq;  // for XML
 
-using System.Diagnostics;
-using System.Drawing.Drawing2D;
-using System.Runtime.InteropServices;   //  for Declearation
-using System.Drawing.Printing;
 
-using Ionic.Zip;
-using ClosedXML.Excel;//office.dllがなくてもExcelのデータを操作できるようにするためにNugetでインストールしたパッケージをusing
 
 namespace Invoice_controll_system
 {

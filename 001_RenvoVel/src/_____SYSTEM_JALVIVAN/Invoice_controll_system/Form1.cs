@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using Excel2= Microsoft.Office.Interop.Excel;
-using Microsoft.VisualBasic;
-using System.Data.OleDb;
-using Ionic.Zip;
 
-using Word = Microsoft.Office.Interop.Word;
 
 
 namespace Invoice_controll_system
