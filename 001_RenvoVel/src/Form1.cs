@@ -139,8 +139,9 @@ namespace Invoice_controll_system
             Re_goukei_button_OFF();
             button_debug1_EIDI();
             disp_Kensaku_button();
-            button_line_syouhizei1.Text = new Class_Disp_syouhizei_buttoN(this).get_ZEIRITSU(1);
-            button_line_syouhizei2.Text = new Class_Disp_syouhizei_buttoN(this).get_ZEIRITSU(2);
+            Class_Disp_syouhizei_buttoN disp_syouhizei = new Class_Disp_syouhizei_buttoN(this);
+            button_line_syouhizei1.Text = disp_syouhizei.get_ZEIRITSU(1);
+            button_line_syouhizei2.Text = disp_syouhizei.get_ZEIRITSU(2);
             Text = Class_property.get_PROGRAM_TITLE();
 
             Form3_set();
