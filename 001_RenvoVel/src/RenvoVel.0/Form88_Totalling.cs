@@ -20,7 +20,6 @@ namespace Invoice_controll_system
     {
         private Form1 fm1;
         private User_or_allseL cur_sel;
-        private bool sel_on;
 
         public string rireki_folder;
         public string total_year_base;
@@ -52,7 +51,6 @@ namespace Invoice_controll_system
         private void sel_button(User_or_allseL sel)
         {
             cur_sel = sel;
-            sel_on = true;
             button_User_SEL.BackColor = (sel == User_or_allseL.User_SEL) ? Color.Yellow : Color.White;
             button_AllUser_SEL.BackColor = (sel == User_or_allseL.AllUser_SEL) ? Color.Yellow : Color.White;
             button_Userlist_SEL.BackColor = (sel == User_or_allseL.Userlist_SEL) ? Color.Yellow : Color.White;
@@ -77,7 +75,6 @@ namespace Invoice_controll_system
         // 実行、選択modeボタンoff
         public void cur_sel_button_off()
         {
-            sel_on = false;
             button_User_SEL.BackColor = Color.White;
             button_AllUser_SEL.BackColor = Color.White;
             button_Userlist_SEL.BackColor = Color.White;
@@ -86,7 +83,7 @@ namespace Invoice_controll_system
 
         private void button_Run_Click(object sender, EventArgs e)
         {
-            if (!sel_on)
+            if (!button_Run.Enabled)
             {
                 return;
             }
