@@ -70,6 +70,7 @@ namespace Tests
                 {
                     var ws = wb.Worksheet(1);
                     Assert.Equal("000005", ws.Cell("A4").GetString().TrimStart('\''));
+                    Assert.Equal(new[] { "No", "伝票No", "納品日" }, new[] { "A8", "B8", "C8" }.Select(c => ws.Cell(c).GetString()).ToArray());
                     Assert.Equal("31", ws.Cell("B9").Value.ToString());     // " 000031" is a number on ClosedXML 0.95
                     Assert.Equal("32", ws.Cell("B10").Value.ToString());
                     Assert.Equal("", ws.Cell("B11").GetString());
@@ -93,6 +94,7 @@ namespace Tests
                 {
                     var ws = wb.Worksheet(1);
                     Assert.Equal("株式会社 青木商店", ws.Cell("A4").GetString());
+                    Assert.Equal(new[] { "伝票No", "納品日", "金額", "消費税" }, new[] { "B14", "E14", "H14", "L14" }.Select(c => ws.Cell(c).GetString()).ToArray());
                     Assert.Equal("\\5,880", ws.Cell("D10").GetString());          // tax is inside the totals already
                     Assert.Equal("\\480", ws.Cell("D12").GetString());
                     Assert.Equal("\\2,940", ws.Cell("H15").GetString());

@@ -40,7 +40,7 @@ namespace Tests
             {
                 string[] csv = Run(s, "button_User_SEL_Click", 0);
                 Assert.StartsWith(DateTime.Today.Year + ",000005,株式会社 青木商店,", csv[0]);
-                Assert.StartsWith(",TOTAL,,2640,240,3240,240,5880,480,", csv[1]);
+                Assert.Equal(",TOTAL,,2640,240,3240,240,5880,480,,,,,,", csv[1]);
                 Assert.StartsWith(",1月,2,2640,240,3240,240,5880,480,", csv[2]);
                 Assert.StartsWith(",,,,,,,0,0,", csv[3]);                // a month without slips
                 Assert.Equal(14, csv.Length);
@@ -53,7 +53,7 @@ namespace Tests
             using (var s = new Slip())
             {
                 string[] csv = Run(s, "button_AllUser_SEL_Click", 0);
-                Assert.StartsWith(",TOTAL,,3960,360,4860,360,8820,720,", csv[1]);
+                Assert.Equal(",TOTAL,,3960,360,4860,360,8820,720,,,,,,", csv[1]);
                 Assert.StartsWith(",1月,3,", csv[2]);
             }
         }
@@ -64,7 +64,7 @@ namespace Tests
             using (var s = new Slip())
             {
                 string[] csv = Run(s, "button_Userlist_SEL_Click", 0);
-                Assert.StartsWith(",TOTAL,,3960,360,4860,360,8820,720,", csv[1]);
+                Assert.Equal(",TOTAL,,3960,360,4860,360,8820,720,,,,,,", csv[1]);
                 Assert.Equal(new[] { "000005", "000005", "000006" }, csv.Skip(2).Select(l => l.Split(',')[0]).ToArray());
                 Assert.EndsWith(",000043," + DateTime.Today.ToString("MM/dd") + ",01/31", csv[4]);
             }

@@ -63,16 +63,16 @@
             // textBox_code
             // 
             this.textBox_code.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.textBox_code.Location = new System.Drawing.Point(84, 254);
+            this.textBox_code.Location = new System.Drawing.Point(64, 254);
             this.textBox_code.Name = "textBox_code";
-            this.textBox_code.Size = new System.Drawing.Size(228, 22);
+            this.textBox_code.Size = new System.Drawing.Size(156, 22);
             this.textBox_code.TabIndex = 2;
             // 
             // label_tani
             // 
             this.label_tani.AutoSize = true;
             this.label_tani.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label_tani.Location = new System.Drawing.Point(252, 258);
+            this.label_tani.Location = new System.Drawing.Point(232, 258);
             this.label_tani.Name = "label_tani";
             this.label_tani.TabIndex = 3;
             this.label_tani.Text = "単位";
@@ -80,9 +80,9 @@
             // textBox_tani
             // 
             this.textBox_tani.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.textBox_tani.Location = new System.Drawing.Point(324, 254);
+            this.textBox_tani.Location = new System.Drawing.Point(276, 254);
             this.textBox_tani.Name = "textBox_tani";
-            this.textBox_tani.Size = new System.Drawing.Size(228, 22);
+            this.textBox_tani.Size = new System.Drawing.Size(216, 22);
             this.textBox_tani.TabIndex = 4;
             // 
             // button_Select

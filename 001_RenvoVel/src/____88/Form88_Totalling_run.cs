@@ -286,7 +286,7 @@ namespace Invoice_controll_system {
                     }
                     xxx = xxx + "," + Total_year_control.class_total_month_tbl.total_line_total.goukei[0];
                     xxx = xxx + "," + Total_year_control.class_total_month_tbl.total_line_total.goukei[1];
-                    xxx = xxx + "," + Total_year_control.class_total_month_tbl.total_line_total.dummy;
+                    for (i = 0; i < 6; i++) xxx = xxx + "," + Total_year_control.class_total_month_tbl.total_line_total.dummy[i];
                     sw.WriteLine(xxx);
                     //
                     //
