@@ -79,6 +79,41 @@ namespace Tests
         }
 
         [Fact]
+        public void List_excel_of_more_than_a_page_keeps_a_file_a_page()
+        {
+            using (var s = new Slip())
+            {
+                var fm8 = OpenList(s);
+                string rireki = s.PathOf("RIREKI", "RIREKI" + DateTime.Today.Year + "N000031U000005M001.DAT");
+                for (int n = 100; n < 132; n++) File.Copy(rireki, rireki.Replace("N000031", "N000" + n));
+                Forms.Call(fm8, "edit_list");
+                Assert.Equal(2, fm8.max_Q_count);
+                Run<Form8_Userlist_exceL>(fm8, "button_ListExcel_edit_Click");
+                Assert.Equal(new[] { "1", "34" }, fm8.listexcel_name_array.Select(f =>
+                {
+                    using (var wb = new XLWorkbook(f)) return wb.Worksheet(1).Cell("A9").Value.ToString();
+                }).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Monthly_invoice_mail_that_cannot_be_sent_says_so_and_can_be_sent_again()
+        {
+            using (var s = new Slip())
+            {
+                var fm8 = OpenList(s);
+                Run<Form8_Ikkatsu_excel>(fm8, "button_Ikkatsu_edit_Click");
+                Forms.Click(fm8, "button_Ikkatsu_Mail_Click");
+                var mail = Application.OpenForms.OfType<Form8_Ikkatsu_maiL>().Last();
+                var send = Forms.Get<Button>(mail, "button_sousin");
+                Forms.Answering(() => Forms.Until(() => send.Enabled));                 // the PDF step ends in the Excel host's message
+                Forms.Click(mail, "button_sousin_Click");
+                Assert.Equal("メール送信不可", Application.OpenForms.OfType<Form_Errmsg_boX>().Last().Text);
+                Assert.True(send.Enabled);
+            }
+        }
+
+        [Fact]
         public void Monthly_invoice_excel_sums_the_slips_of_the_customer()
         {
             using (var s = new Slip())

@@ -17,6 +17,8 @@ namespace Tests
             using (var s = new Slip())
             {
                 CreatePrintMailTests.FillSlip(s, "21", "000005");
+                s.Get<TextBox>("textBox_USER2").Text = "本店,営業部";
+                s.Get<TextBox>("textBox_MSG1").Text = "納期,10日";
                 CreatePrintMailTests.Create(s);
                 Forms.Click(s.Fm1, "button_SINKI_Click");
                 Assert.Equal("", s.Grid1[1, 0].Value);
@@ -37,6 +39,9 @@ namespace Tests
 
                 Assert.Equal("000021", s.Get<TextBox>("textBox_No_code").Text);
                 Assert.Equal("株式会社 青木商店", s.Get<TextBox>("textBox_USER1").Text);
+                Assert.Equal("本店営業部", s.Get<TextBox>("textBox_USER2").Text);        // the slip file keeps its columns
+                Assert.Equal("aoki@example.jp", s.Get<TextBox>("textBox_USERMAILADDR5").Text);
+                Assert.Equal("納期10日", s.Get<TextBox>("textBox_MSG1").Text);
                 Assert.Equal("ボルト", s.Grid1[1, 0].Value);
                 Assert.Equal("1,200", s.Grid1[5, 0].Value.ToString().Trim());
                 Assert.Equal("\\2,940", s.Get<TextBox>("textBox_Goukei").Text.Replace("円", ""));

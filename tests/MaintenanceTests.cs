@@ -44,6 +44,12 @@ namespace Tests
                 Assert.True(File.Exists(newDat));
                 Assert.True(File.Exists(newRireki));
                 Assert.True(Directory.Exists(s.PathOf("LOG", DateTime.Today.Year.ToString())));
+
+                Forms.Get<TextBox>(fmb, "textBox_Productfile_year").Text = DateTime.Today.Year.ToString();   // typed, not by the arrows
+                Forms.Click(fmb, "button_start_Click");
+                Assert.Equal("年データエラー", Application.OpenForms.OfType<Form_Errmsg_boX>().Last().Text);
+                Assert.True(File.Exists(newDat));
+                Assert.True(File.Exists(newRireki));
                 Forms.Click(fmb, "button1_Click");
                 Assert.True(fm.Visible);
             }

@@ -9,7 +9,7 @@ namespace Tests
 {
     public class SetupTests : IDisposable
     {
-        readonly string root = Path.Combine(Path.GetTempPath(), "inst" + Guid.NewGuid().ToString("N"));
+        readonly string root = Path.Combine(Path.GetTempPath(), "setup" + Guid.NewGuid().ToString("N"));   // media under a folder named setup
         readonly string cwd = Directory.GetCurrentDirectory();
 
         public SetupTests()
@@ -18,6 +18,7 @@ namespace Tests
             Directory.CreateDirectory(Path.Combine(root, "from", "TMS_QCDIR_マニュアル"));
             File.WriteAllText(Path.Combine(root, "from", "TMS_QCDIR", "DATA", "a.txt"), "a");
             File.WriteAllText(Path.Combine(root, "from", "TMS_QCDIR_マニュアル", "m.txt"), "m");
+            File.WriteAllText(Path.Combine(root, "from", "TMS_QCDIR", "setup.exe"), "s");
         }
 
         public void Dispose()
@@ -51,6 +52,7 @@ namespace Tests
 
             Assert.Equal("a", File.ReadAllText(Path.Combine(root, "to", "TMS_QCDIR", "DATA", "a.txt")));
             Assert.Equal("m", File.ReadAllText(Path.Combine(root, "to", "TMS_QCDIR_マニュアル", "m.txt")));
+            Assert.False(File.Exists(Path.Combine(root, "to", "TMS_QCDIR", "setup.exe")));
             Assert.StartsWith("Error: ", Forms.Get<Label>(fm, "label_shortcut_result").Text);
             for (int i = 0; i < 6 && fm.Visible; i++) Forms.Click(fm, "timer1_Tick");
             Assert.False(fm.Visible);

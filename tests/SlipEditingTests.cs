@@ -87,9 +87,13 @@ namespace Tests
                 File.WriteAllLines(s.PathOf("SETTEI", "SYOUHIN_FILE.csv"), new[] { "0001,ナット,袋,80" }, System.Text.Encoding.GetEncoding(932));
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 3, 1, MouseButtons.Right);
                 var tani = Open<Form_Tani_seT>();
+                Forms.Get<TextBox>(tani, "textBox_code").Text = "2";
+                Forms.Get<TextBox>(tani, "textBox_tani").Text = "ケース";
+                Forms.Click(tani, "button_Regist_Click");
+                Assert.Equal(new[] { "1,個", "2,ケース" }, File.ReadAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), System.Text.Encoding.GetEncoding(932)));
                 Forms.Get<ListBox>(tani, "listBox1").SelectedIndex = 1;
                 Forms.Click(tani, "button_Select_Click");
-                Assert.Equal("箱", s.Grid1[3, 1].Value);
+                Assert.Equal("ケース", s.Grid1[3, 1].Value);
 
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 1, 2, MouseButtons.Right);
                 var shouhin = Open<Form44_SyouhiN>();
@@ -126,7 +130,10 @@ namespace Tests
             using (var s = new Slip())
             {
                 Row(s, 0, "A", "1", "1000");
-                LineKind(s, "button_line_SYOUKEI_Click", 1);
+                Forms.Click(s.Fm1, "button_line_SYOUKEI_Click");
+                Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 1, -1, MouseButtons.Left);     // column headers are no rows
+                Mouse(s, "dataGridView2", "dataGridView2_CellMouseDown", 4, -1, MouseButtons.Right);
+                Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 1, 1, MouseButtons.Left);
                 Row(s, 2, "B", "1", "500");
                 LineKind(s, "button_line_SYOUKEI_Click", 3);
                 Forms.Click(s.Fm1, "button_line_WARIBIKI_Click");
@@ -237,8 +244,10 @@ namespace Tests
             {
                 Row(s, 0, "A", "1", "100");
                 s.Get<TextBox>("textBox_No_code").Text = "000007";
+                s.Get<TextBox>("textBox_USER6").Text = "03-1234-5678";
                 Forms.Click(s.Fm1, "button_SINKI_Click");
                 Assert.Equal("", s.Grid1[1, 0].Value);
+                Assert.Equal("", s.Get<TextBox>("textBox_USER6").Text);
                 Assert.Equal("", s.Get<TextBox>("textBox_No_code").Text);
                 Assert.Equal(System.Drawing.Color.Aqua, s.Get<Button>("button_SINKI").BackColor);
                 Forms.Click(s.Fm1, "timer2_Tick");

@@ -52,9 +52,12 @@ namespace Tests
         {
             using (var s = new Slip())
             {
+                File.WriteAllText(s.PathOf("RIREKI", "RIREKI" + DateTime.Today.Year + "N000099U000007M001.DAT"), "000007,000099");
                 string[] csv = Run(s, "button_AllUser_SEL_Click", 0);
                 Assert.Equal(",TOTAL,,3960,360,4860,360,8820,720,,,,,,", csv[1]);
                 Assert.StartsWith(",1月,3,", csv[2]);
+                Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(),     // the short history file is not counted silently
+                    f => Forms.Get<Label>(f, "label_msg").Text.Contains("1件"));
             }
         }
 

@@ -492,6 +492,7 @@ namespace Invoice_controll_system
             textBox_USER3.Text = string.Empty;
             textBox_USER4.Text = string.Empty;
             textBox_USERMAILADDR5.Text = string.Empty;
+            textBox_USER6.Text = string.Empty;
         }
         //
         //

@@ -67,7 +67,6 @@ namespace Invoice_controll_system
                 return;
             }
             Class_Tani_controll.insert_or_append(item);
-            Class_Tani_controll.save_to_Tani_file();
             disp_list();
         }
 

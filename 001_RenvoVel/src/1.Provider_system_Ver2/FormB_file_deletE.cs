@@ -193,6 +193,11 @@ namespace Invoice_controll_system
             CheckBox cb = ch[s_index];
             if (cb.Checked == true)
             {
+                if (string.Compare(get_textbox(s_index).Text, DateTime.Now.Year.ToString()) >= 0)
+                {
+                    Class_Err_dialoG wkdlg = new Class_Err_dialoG("昨年及びそれ以前の年を指定して下さい！", "年データエラー");
+                    return;
+                }
                 for(int ii = 0;ii < CONT_index; ii++)
                 {
                     execute_delete(s_index, ii);

@@ -134,7 +134,7 @@ namespace Invoice_controll_system
             fname = fname + "U" + fm8_userbetsu_list.User_item.usercode;
             fname = fname + "M" + fm8_userbetsu_list.My_item.codeno;
             fname = fname + "Q" + fm8_userbetsu_list.get_max_Q_count().ToString();
-            fname = fname + "P" + fm8_userbetsu_list.get_cur_P_no().ToString();
+            fname = fname + "P" + CurPage.ToString();
 
             fname = fname + ".xlsx";
 

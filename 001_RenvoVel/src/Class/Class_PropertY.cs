@@ -96,7 +96,7 @@ namespace Invoice_controll_system
 
         public string get_SUB_SETTEI()
         {
-            return Properties.Settings.Default.SUB_DATA;
+            return Properties.Settings.Default.SUB_SETTEI;
         }
 
         public string get_PRIORITY_MYCODE()

@@ -198,6 +198,7 @@ namespace Invoice_controll_system
 
         private bool view12_MouseclickjoB(DataGridView sview,DataGridViewCellMouseEventArgs e, ViewseL viewno)
         {
+            if (e.RowIndex < 0) return false;   // 列見出し
             V_view = sview;
             V_no = viewno;
 

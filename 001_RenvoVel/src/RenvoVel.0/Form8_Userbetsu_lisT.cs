@@ -14,7 +14,6 @@ namespace Invoice_controll_system
     {
         private Form1 fm1;
         private const int Lcount_par_page = 33;     // リストExcel 一頁あたりの行数
-        private int cur_P_no;
 
         public Class_Product_iteM.User_iteM User_item;
         public Class_My_data_controlL.Class_My_data_iteM My_item;
@@ -38,7 +37,6 @@ namespace Invoice_controll_system
             My_item = fm1.get_My_data();
             My_item.codeno = fm1.size_adjust(My_item.codeno, fm1.Class_property.get_Size_My_filE_code());
             Class_Rireki_kikan = new Class_Rireki_kikan_controlL(fm1);
-            cur_P_no = 1;
         }
 
         private void Form8_Userbetsu_lisT_Load(object sender, EventArgs e)
@@ -50,11 +48,6 @@ namespace Invoice_controll_system
         public int get_max_Q_count()
         {
             return max_Q_count;
-        }
-
-        public int get_cur_P_no()
-        {
-            return cur_P_no;
         }
 
         public string get_from_yyyymmdd()

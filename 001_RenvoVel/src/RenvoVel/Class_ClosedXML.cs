@@ -114,7 +114,7 @@ namespace Invoice_controll_system
 
             for (int i = 1; i <= maxSheet; i++)
             {
-                read_cur_sheet(i);
+                if (!read_cur_sheet(i)) OK = false;
             }
 
             return OK;

@@ -52,7 +52,7 @@ namespace Invoice_controll_system
             foreach( string fname in Directory.GetFiles(s_folder))
             {
                 DateTime dt = File.GetLastWriteTime(fname);
-                string cur_time = dt.ToString();
+                string cur_time = dt.ToString("yyyyMMddHHmmss");
                 if (tmp_time == "")
                 {
                     tmp_time = cur_time;

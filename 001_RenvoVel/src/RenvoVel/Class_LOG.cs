@@ -76,7 +76,11 @@ namespace Invoice_controll_system
 
                 while (Log_q_tbl.Count > 0)
                 {
-                    string outbuf = textdate + Log_q_tbl.Dequeue() + '\n';
+                    string outbuf;
+                    lock (Log_q_tbl)
+                    {
+                        outbuf = textdate + Log_q_tbl.Dequeue() + '\n';
+                    }
                    
                     File.AppendAllText(logfilepath, outbuf);
 

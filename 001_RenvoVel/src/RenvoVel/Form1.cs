@@ -441,6 +441,10 @@ namespace Invoice_controll_system
             {
                 str_chohyou = "請求書";
             }
+            else if (Jobmode == JobmodE.Ryousyuusyo_mode)
+            {
+                str_chohyou = "領収書";
+            }
 
             else  str_chohyou = "註文請書";
             return str_chohyou;

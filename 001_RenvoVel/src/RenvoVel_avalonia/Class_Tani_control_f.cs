@@ -149,6 +149,7 @@ namespace Invoice_controll_system
             if (findx >= 0)
             {
                 Tani_item_tbl[findx] = sitem;
+                save_to_Tani_file();
             }
             else
             {

@@ -245,6 +245,8 @@ namespace Invoice_controll_system {
             }
             catch {
                 s_file = "";
+                Total_year_control.seikyuusyo_misyori++;
+                fm1.Listbox_log_controll.q_Listbox_and_Log("年間集計読込異常 " + rireki_filename_array[rireki_pickup_p]);
             }
         }
 
@@ -260,10 +262,10 @@ namespace Invoice_controll_system {
             int i;
             string xxx;
             //
-            if (File.Exists(s_csv_filename)) {
-                File.Delete(s_csv_filename);
-            }
             try {
+                if (File.Exists(s_csv_filename)) {
+                    File.Delete(s_csv_filename);
+                }
                 using (StreamWriter sw = new StreamWriter(s_csv_filename, false, Encoding.GetEncoding("Shift_JIS"))) {
                     //
                     //ヘッド

@@ -232,6 +232,11 @@ namespace Invoice_controll_system
             else
             {
                 err = false;
+                fm1.mail_cannot_dialog();
+                string msg1 = "Ikkatsu mail send invalid 1!!";
+                fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Normal_log, msg1);
+                label_instruction.Text = "送信ボタンをクリックして下さい。";
+                button_sousin_EI();
             }
             return err;
         }

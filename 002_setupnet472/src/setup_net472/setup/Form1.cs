@@ -222,7 +222,7 @@ namespace setup
                 //コピー元のディレクトリにあるファイルを、コピー先のディレクトリにコピーする
                 foreach (string stFileName in System.IO.Directory.GetFiles(stSourcePath))
                 {
-                    if (stFileName.IndexOf ("setup") < 0)
+                    if (System.IO.Path.GetFileName(stFileName).IndexOf ("setup") < 0)
                     {
                         string stDestFileName = System.IO.Path.Combine(stDestPath, System.IO.Path.GetFileName(stFileName));
                         if (label_d != null)
