@@ -86,19 +86,19 @@ namespace Invoice_controll_system
         private void button1_Click(object sender, EventArgs e)
         {
             this.label6.Text = "";
-            bool flag = false;
-            bool flag2 = false;
+            bool pdf_sent = false;
+            bool input_err = false;
             string cur_pdf_M0name = "";
             string cur_pdf_N0name = "";
             string cur_pdf_U0name = "";
             string cur_pdf_S0name = "";
             string cur_pdf_R0name = "";
             string str = "";
-            string mail_c = string.Empty;
-            string mail_c2 = string.Empty;
-            string mail_c3 = string.Empty;
-            string mail_c4 = string.Empty;
-            string mail_c5 = string.Empty;
+            string Mmail_c = string.Empty;
+            string Umail_c = string.Empty;
+            string Nmail_c = string.Empty;
+            string Smail_c = string.Empty;
+            string Rmail_c = string.Empty;
             this.zip_source = new Class_Create_zip_foldeR(this.fm1).zip_source;
             if (this.checkBox_MitsumoriPDF.Checked)
             {
@@ -106,20 +106,20 @@ namespace Invoice_controll_system
                 {
                     cur_pdf_M0name = this.fm1.cur_pdf_M0name;
                     str += "見積書　";
-                    mail_c = "1";
-                    string[] array = cur_pdf_M0name.Split(new char[]
+                    Mmail_c = "1";
+                    string[] path_parts = cur_pdf_M0name.Split(new char[]
                     {
                         '\\'
                     });
                     this.w_zip_source = this.zip_source + "\\";
-                    this.w_zip_source += array[array.Length - 1];
+                    this.w_zip_source += path_parts[path_parts.Length - 1];
                     File.Copy(cur_pdf_M0name, this.w_zip_source, true);
                     this.dstr += "見積書　";
                 }
                 else
                 {
                     new Class_Err_dialoG("見積書-ＰＤＦが有りません!!", "操作エラー");
-                    flag2 = true;
+                    input_err = true;
                 }
             }
             if (this.checkBox_UkePDF.Checked)
@@ -128,20 +128,20 @@ namespace Invoice_controll_system
                 {
                     cur_pdf_U0name = this.fm1.cur_pdf_U0name;
                     str += "請書　";
-                    mail_c2 = "1";
-                    string[] array2 = cur_pdf_U0name.Split(new char[]
+                    Umail_c = "1";
+                    string[] path_parts = cur_pdf_U0name.Split(new char[]
                     {
                         '\\'
                     });
                     this.w_zip_source = this.zip_source + "\\";
-                    this.w_zip_source += array2[array2.Length - 1];
+                    this.w_zip_source += path_parts[path_parts.Length - 1];
                     File.Copy(cur_pdf_U0name, this.w_zip_source, true);
                     this.dstr += "請書　　";
                 }
                 else
                 {
                     new Class_Err_dialoG("注文請書-ＰＤＦが有りません!!", "操作エラー");
-                    flag2 = true;
+                    input_err = true;
                 }
             }
             if (this.checkBox_NouhinPDF.Checked)
@@ -150,20 +150,20 @@ namespace Invoice_controll_system
                 {
                     cur_pdf_N0name = this.fm1.cur_pdf_N0name;
                     str += "納品書　";
-                    mail_c3 = "1";
-                    string[] array3 = cur_pdf_N0name.Split(new char[]
+                    Nmail_c = "1";
+                    string[] path_parts = cur_pdf_N0name.Split(new char[]
                     {
                         '\\'
                     });
                     this.w_zip_source = this.zip_source + "\\";
-                    this.w_zip_source += array3[array3.Length - 1];
+                    this.w_zip_source += path_parts[path_parts.Length - 1];
                     File.Copy(cur_pdf_N0name, this.w_zip_source, true);
                     this.dstr += "納品書　";
                 }
                 else
                 {
                     new Class_Err_dialoG("納品書-ＰＤＦが有りません!!", "操作エラー");
-                    flag2 = true;
+                    input_err = true;
                 }
             }
             if (this.checkBox_SeikyuuPDF.Checked)
@@ -172,20 +172,20 @@ namespace Invoice_controll_system
                 {
                     cur_pdf_S0name = this.fm1.cur_pdf_S0name;
                     str += "請求書　";
-                    mail_c4 = "1";
-                    string[] array4 = cur_pdf_S0name.Split(new char[]
+                    Smail_c = "1";
+                    string[] path_parts = cur_pdf_S0name.Split(new char[]
                     {
                         '\\'
                     });
                     this.w_zip_source = this.zip_source + "\\";
-                    this.w_zip_source += array4[array4.Length - 1];
+                    this.w_zip_source += path_parts[path_parts.Length - 1];
                     File.Copy(cur_pdf_S0name, this.w_zip_source, true);
                     this.dstr += "請求書　";
                 }
                 else
                 {
                     new Class_Err_dialoG("請求書-ＰＤＦが有りません!!", "操作エラー");
-                    flag2 = true;
+                    input_err = true;
                 }
             }
             if (this.checkBox_RyousyuuPDF.Checked)
@@ -194,28 +194,28 @@ namespace Invoice_controll_system
                 {
                     cur_pdf_R0name = this.fm1.cur_pdf_R0name;
                     str += "領収書　";
-                    mail_c5 = "1";
-                    string[] array5 = cur_pdf_R0name.Split(new char[]
+                    Rmail_c = "1";
+                    string[] path_parts = cur_pdf_R0name.Split(new char[]
                     {
                         '\\'
                     });
                     this.w_zip_source = this.zip_source + "\\";
-                    this.w_zip_source += array5[array5.Length - 1];
+                    this.w_zip_source += path_parts[path_parts.Length - 1];
                     File.Copy(cur_pdf_R0name, this.w_zip_source, true);
                     this.dstr += "領収書　";
                 }
                 else
                 {
                     new Class_Err_dialoG("領収書-ＰＤＦが有りません!!", "操作エラー");
-                    flag2 = true;
+                    input_err = true;
                 }
             }
             if (this.textBox_MailAddr.Text == "")
             {
                 new Class_Err_dialoG("メールアドレスが有りません!!", "操作エラー");
-                flag2 = true;
+                input_err = true;
             }
-            if (!flag2)
+            if (!input_err)
             {
                 if (cur_pdf_M0name == "" && cur_pdf_U0name == "" && cur_pdf_N0name == "" && cur_pdf_S0name == "" && cur_pdf_R0name == "")
                 {
@@ -228,24 +228,22 @@ namespace Invoice_controll_system
                     this.put_log("Form7_Mail_send_boX create zip_file start");
                     this.zipjob.get_zip(this.zip_source);
                     this.put_log("Form7_Mail_send_boX create zip_file end");
-                    string text = " PW " + this.zipjob.password + "  " + this.zipjob.zip_file;
-                    this.textBox_cur_Pdf.Text = text;
+                    this.textBox_cur_Pdf.Text = " PW " + this.zipjob.password + "  " + this.zipjob.zip_file;
                     this.textBox_sendfile.Text = this.zipjob.zip_file;
                     this.textBox_sendpw.Text = "";
                     this.textBox_MailTitle.Text = this.dstr + "送信します。";
-                    TextBox textBox_Mailcomment = this.textBox_Mailcomment;
-                    textBox_Mailcomment.Text = textBox_Mailcomment.Text + "\n" + this.edit_from_zip_source();
+                    this.textBox_Mailcomment.Text += "\n" + this.edit_from_zip_source();
                     Class_Rirekifile_controlL.Rireki_iteM r = new Class_Rirekifile_controlL.Rireki_iteM();
-                    r.Mmail_c = mail_c;
-                    r.Umail_c = mail_c2;
-                    r.Nmail_c = mail_c3;
-                    r.Smail_c = mail_c4;
-                    r.Rmail_c = mail_c5;
+                    r.Mmail_c = Mmail_c;
+                    r.Umail_c = Umail_c;
+                    r.Nmail_c = Nmail_c;
+                    r.Smail_c = Smail_c;
+                    r.Rmail_c = Rmail_c;
                     this.fm1.Class_Rirekifile_controll.entory_cur_rireki(this.fm1.cur_productfilename, r, false);
                     this.put_log("Form7_Mail_send_boX entory_rireki(..) end");
                 }
             }
-            if (!flag2)
+            if (!input_err)
             {
                 this.put_log("Form7_Mail_send_boX Mail_send_joB start");
                 Class_Mail_send_joB class_Mail_send_joB = new Class_Mail_send_joB(this.fm1, this.textBox_MailTitle.Text, this.textBox_Mailcomment.Text, this.textBox_MailAddr.Text, this.textBox_sendfile.Text, "", "", "");
@@ -258,28 +256,27 @@ namespace Invoice_controll_system
                     if (cur_pdf_M0name != "" || cur_pdf_U0name != "" || cur_pdf_N0name != "" || cur_pdf_S0name != "" || cur_pdf_R0name != "")
                     {
                         this.stby_PW_send();
-                        flag = true;
+                        pdf_sent = true;
                     }
                 }
                 else
                 {
                     this.fm1.mail_cannot_dialog();
-                    string logmsg = "Form7_Mail_send_boX ERR close()";
-                    this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, logmsg);
+                    this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, "Form7_Mail_send_boX ERR close()");
                     base.Close();
                 }
             }
-            if (flag)
+            if (pdf_sent)
             {
-                string text2 = "伝票(PDF)をメール送信しました。";
-                this.label6.Text = text2;
+                string msg = "伝票(PDF)をメール送信しました。";
+                this.label6.Text = msg;
                 this.label6.Update();
-                new Form_MSG_Timer(text2, 1000).Show();
+                new Form_MSG_Timer(msg, 1000).Show();
                 System.Threading.Thread.Sleep(1050);
-                text2 = "続いてパスワードを送ります。";
-                this.label6.Text = text2;
+                msg = "続いてパスワードを送ります。";
+                this.label6.Text = msg;
                 this.label6.Update();
-                new Form_MSG_Timer(text2, 500).Show();
+                new Form_MSG_Timer(msg, 500).Show();
                 this.PW_send_job();
                 this.label6.Text = "伝票(PDF) 及び パスワードを送信しました。";
             }
@@ -289,14 +286,13 @@ namespace Invoice_controll_system
         {
             this.dstr = "";
             string[] files = Directory.GetFiles(this.zip_source);
-            int num = files.Length;
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < files.Length; i++)
             {
-                string[] array = files[i].Split(new char[]
+                string[] path_parts = files[i].Split(new char[]
                 {
                     '\\'
                 });
-                this.dstr = this.dstr + array[array.Length - 1] + "\n";
+                this.dstr = this.dstr + path_parts[path_parts.Length - 1] + "\n";
             }
             return this.dstr;
         }
@@ -335,15 +331,13 @@ namespace Invoice_controll_system
             Class_Mail_send_joB class_Mail_send_joB = new Class_Mail_send_joB(this.fm1, this.textBox_MailTitle.Text, this.textBox_Mailcomment.Text, this.textBox_MailAddr.Text, "", "", "", "");
             if (class_Mail_send_joB.get_mail_send_result() == 0)
             {
-                string text = "パスワード　" + this.textBox_sendpw.Text + "　送信完了";
-                new Form_MSG_Timer(text, 2000).Show();
+                new Form_MSG_Timer("パスワード　" + this.textBox_sendpw.Text + "　送信完了", 2000).Show();
                 this.fm1.Listbox_log_controll.q_Listbox_and_Log("パスワード　送信完了");
             }
             else
             {
                 this.fm1.mail_cannot_dialog();
-                string logmsg = "mail send err at password send!!";
-                this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, logmsg);
+                this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, "mail send err at password send!!");
             }
             this.button_PW_send.Enabled = false;
         }
