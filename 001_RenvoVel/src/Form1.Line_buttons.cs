@@ -434,9 +434,9 @@ namespace Invoice_controll_system
                 {
                     switch (S_col)
                     {
-                        case 2:
-                        case 4:
-                        case 5:
+                        case c_Suuryou:
+                        case c_Tanka:
+                        case c_Kingaku:
                             goukei_chg = true;
                             break;
                     }
@@ -448,7 +448,7 @@ namespace Invoice_controll_system
                         para == Attri_str.Str_W ||
                         para == Attri_str.Str_G)
                     {
-                        if (S_col == 5)
+                        if (S_col == c_Kingaku)
                         {
                             goukei_chg = true;
                         }

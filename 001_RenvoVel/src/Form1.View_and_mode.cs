@@ -79,7 +79,7 @@ namespace Invoice_controll_system
                 gview.Columns[i].DefaultCellStyle.Alignment = al_arr[i];
             }
 
-            gview.Columns[6].Visible = false;
+            gview.Columns[c_Shubetsu].Visible = false;
 
             //属性（アトリビュ－－ト・タグ）が Jobモードによって変わりうる
             gview.RowsDefaultCellStyle.BackColor = cur_viewline_color;
@@ -212,7 +212,7 @@ namespace Invoice_controll_system
 
             if (e.Button == MouseButtons.Left)
             {
-               if (vpoint[(int)viewno].col == 1)
+               if (vpoint[(int)viewno].col == c_Syouhinmei)
                 {
                     //商品名
                     V_view.ImeMode = ImeMode.On;
@@ -261,19 +261,19 @@ namespace Invoice_controll_system
                         set_new_line_para(temp);
                     }
                 }
-                else if (vpoint[(int)viewno].col == 2)
+                else if (vpoint[(int)viewno].col == c_Suuryou)
                 {
                     V_view.ImeMode = ImeMode.Off;
                 }
-                else if (vpoint[(int)viewno].col == 3)
+                else if (vpoint[(int)viewno].col == c_Tani)
                 {
                     V_view.ImeMode = ImeMode.On;
                 }
-                else if (vpoint[(int)viewno].col == 4)
+                else if (vpoint[(int)viewno].col == c_Tanka)
                 {
                     V_view.ImeMode = ImeMode.Off;
                 }
-                else if (vpoint[(int)viewno].col == 5)
+                else if (vpoint[(int)viewno].col == c_Kingaku)
                 {
                     V_view.ImeMode = ImeMode.Off;
                 }
@@ -296,7 +296,7 @@ namespace Invoice_controll_system
             switch (scol)
             {
 
-                case 1:  //商品名
+                case c_Syouhinmei:  //商品名
                         if (Class_property.get_SYOUHN_MENU_use() == true)
                         {
 
@@ -310,7 +310,7 @@ namespace Invoice_controll_system
 
                     break;
 
-                case 2:  //数量
+                case c_Suuryou:  //数量
 
                     Form44_syouhin_stop_if();
                     clrif_tenkey_box();
@@ -318,7 +318,7 @@ namespace Invoice_controll_system
                     SuuryoU_input_job(srow, viewno);
                     break;
 
-                case 3:  //単位
+                case c_Tani:  //単位
                     Form44_syouhin_stop_if();
       
                     clrif_tenkey_box();
@@ -328,7 +328,7 @@ namespace Invoice_controll_system
 
                     break;
 
-                case 4:  //単価
+                case c_Tanka:  //単価
 
                     Form44_syouhin_stop_if();
                     clrif_tenkey_box();
@@ -336,7 +336,7 @@ namespace Invoice_controll_system
                     Tanka_input_job(srow, viewno);
                     break;
 
-                case 5:  //金額
+                case c_Kingaku:  //金額
                     break;
             }
             return ret;
@@ -883,7 +883,7 @@ namespace Invoice_controll_system
             {
                 string kingaku = Line_item_tbl[tbl_offset + i].str_Kingaku;
                 string straf_com = class_kinngau.apend_comma(kingaku );
-                view[5, i ].Value = straf_com;
+                view[c_Kingaku, i ].Value = straf_com;
             }
         }
 
@@ -894,25 +894,23 @@ namespace Invoice_controll_system
 
             for (int i = 0; i < tbl_cnt; i++)
             {
-                Line_iteM line_item = new Line_iteM();
-                line_item = Line_item_tbl[tbl_offset+i];
+                Line_iteM line_item = Line_item_tbl[tbl_offset+i];
 
                 string suuryou = line_item.str_Suuryou +"  ";
 
                 string tanka = class_kinngau.apend_comma(line_item.str_Tanka)+ "  ";
                 string kingaku = class_kinngau.apend_comma(line_item.str_Kingaku)+ "  ";
 
-                view[1, i].Value = line_item.str_Syouhinmei ;
-                view[2, i].Value = suuryou;
-                view[3, i].Value = line_item.str_Tani ;
-                view[4, i].Value = tanka;
-                view[5, i].Value = kingaku;
+                view[c_Syouhinmei, i].Value = line_item.str_Syouhinmei ;
+                view[c_Suuryou, i].Value = suuryou;
+                view[c_Tani, i].Value = line_item.str_Tani ;
+                view[c_Tanka, i].Value = tanka;
+                view[c_Kingaku, i].Value = kingaku;
 
-                view[6, i].Value = line_item.str_Para;
+                view[c_Shubetsu, i].Value = line_item.str_Para;
 
                 Color cul;
-                cul = new Color();
-                if (line_item.str_Para == "W")
+                if (line_item.str_Para == Attri_str.Str_W)
                 {
                     cul = Color.Red;
                 }
@@ -920,8 +918,8 @@ namespace Invoice_controll_system
                 {
                     cul = Color.Black;
                 }
-                view[1, i].Style.ForeColor = cul;
-                view[5, i].Style.ForeColor = cul;
+                view[c_Syouhinmei, i].Style.ForeColor = cul;
+                view[c_Kingaku, i].Style.ForeColor = cul;
 
 
 
