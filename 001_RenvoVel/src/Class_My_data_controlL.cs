@@ -202,8 +202,7 @@ namespace Invoice_controll_system
                     {
                         result = true;
                         modeflg = true;
-                        Class_My_data_iteM ivswap = new Class_My_data_iteM();
-                        ivswap = My_data_item_tbl[ii];
+                        Class_My_data_iteM ivswap = My_data_item_tbl[ii];
                         My_data_item_tbl[ii] = My_data_item_tbl[ii + 1];
                         My_data_item_tbl[ii + 1] = ivswap;
                     }

@@ -587,8 +587,7 @@ namespace Invoice_controll_system
             for (i = 0; i < offset_page_p; i++)
             {
                 int offset_t = 0;
-                Ref_paraM rp = new Ref_paraM();
-                rp = ref_param_arry[i];
+                Ref_paraM rp = ref_param_arry[i];
                 offset_t = rp.offset;
                 sref_str = rp.ref_para4[proc_t];
                 if (string.IsNullOrWhiteSpace(sref_str))
@@ -655,8 +654,7 @@ namespace Invoice_controll_system
             int prev_sheet = -1;
             for (int i0 = 0; i0 < Line_item_tbl_2.Length; i0++)
             {
-                Line_iteM_2 li2 = new Line_iteM_2();
-                li2 = Line_item_tbl_2[i0];
+                Line_iteM_2 li2 = Line_item_tbl_2[i0];
                 int nn;
                 string s;
 

@@ -294,8 +294,7 @@ namespace Invoice_controll_system
 				}
 				if (ret == true)
 				{
-					Class_Total_line_datA my_work = new Class_Total_line_datA();
-					my_work = total_List_data[p];
+					Class_Total_line_datA my_work = total_List_data[p];
 					total_List_data[p] = total_List_data[p + 1];
 					total_List_data[p + 1] = my_work;
 				}
@@ -476,8 +475,7 @@ namespace Invoice_controll_system
 						ret = true;
 						stop = true;
 						// 入替えが必要
-						Form22_User_seT.User_msg_iteM moto = new Form22_User_seT.User_msg_iteM();
-						moto = User_msg_item_tbl[bi];
+						Form22_User_seT.User_msg_iteM moto = User_msg_item_tbl[bi];
 						User_msg_item_tbl[bi] = User_msg_item_tbl[bi + 1];
 						User_msg_item_tbl[bi + 1] = moto;
 					}
