@@ -61,7 +61,7 @@ namespace Invoice_controll_system
             this.Text = "";
         }
 
-        private void Form5_Ikkatsu_maiL_Load(object sender, EventArgs e)
+        private void Form8_Ikkatsu_maiL_Load(object sender, EventArgs e)
         {
             button_sousin_DI();
             label_instruction.Text = "準備中";
@@ -675,7 +675,7 @@ namespace Invoice_controll_system
             this.Margin = new Padding(2);
             this.Name = "Form8_Ikkatsu_maiL";
             this.Text = "Form5_Ikkatsu_maiL";
-            this.Load += new EventHandler(this.Form5_Ikkatsu_maiL_Load);
+            this.Load += new EventHandler(this.Form8_Ikkatsu_maiL_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

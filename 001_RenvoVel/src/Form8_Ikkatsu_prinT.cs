@@ -38,7 +38,7 @@ namespace Invoice_controll_system
         private int MAX_file_count;
         private int pickup_p;
         private Queue<string> pdf_file_q;
-        private void Form8_Ikkattsu_prinT_Load(object sender, EventArgs e)
+        private void Form8_Ikkatsu_prinT_Load(object sender, EventArgs e)
         {
             status = 0;
             timer1_start_stop(100, true);
@@ -202,7 +202,7 @@ namespace Invoice_controll_system
             Controls.Add(panel1);
             Name = "Form8_Ikkatsu_prinT";
             Text = "Form8_Ikkattsu_prinT";
-            Load += new EventHandler(Form8_Ikkattsu_prinT_Load);
+            Load += new EventHandler(Form8_Ikkatsu_prinT_Load);
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
             ResumeLayout(false);
