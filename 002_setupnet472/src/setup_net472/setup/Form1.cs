@@ -60,7 +60,7 @@ namespace setup
         private void button_install_start_Click(object sender, EventArgs e)
         {
             bool status_ok = true;
-            string str = (string)listBox1.SelectedItem.ToString();
+            string str = listBox1.SelectedItem.ToString();
             d_drive = str;
             //
             if (textBox_SUB_Folder.Text != "") 
@@ -94,8 +94,7 @@ namespace setup
             string temp_curr_directory = System.IO.Directory.GetCurrentDirectory();
             //
             //現在のフォルダー位置からTMS_QCDIRが何文字目にあるか取得する
-            string search_str = Folder_TMS_QCDIR;
-            int idx = temp_curr_directory.IndexOf(search_str);
+            int idx = temp_curr_directory.IndexOf(Folder_TMS_QCDIR);
             if (idx >= 0)
             {
                 //発見したフォルダー位置以前を転送元のドライブとする
@@ -103,14 +102,14 @@ namespace setup
             }
             else
             {
-                DialogResult result = MessageBox.Show("インストール先フォルダー構成異常です。", "ドライブ指定異常");
+                MessageBox.Show("インストール先フォルダー構成異常です。", "ドライブ指定異常");
                 s_drive = temp_curr_directory + "\\";
                 status_ok = false;
             }
             //
             if (d_drive.Replace('\\', '/') == s_drive.Replace('\\', '/'))
             {
-                DialogResult result = MessageBox.Show("インストール先フォルダーが同じです。", "ドライブ指定異常");
+                MessageBox.Show("インストール先フォルダーが同じです。", "ドライブ指定異常");
                 status_ok = false;
             }
             //
@@ -266,7 +265,7 @@ namespace setup
             {
                 //64ビットOSで実行されている
                 cputype = 64;
-                app_string = d_drive + "TMS_QCDIR\\TMS_QCDIR_Ver2\\bin\\Release\\TMS_QCDIR_Ver2.exe";
+                app_string = d_drive + Folder_TMS_QCDIR + "\\TMS_QCDIR_Ver2\\bin\\Release\\TMS_QCDIR_Ver2.exe";
                 this.label_OSsize.Text = "このPCは64ビット版OSです。";
                 lnk_comment = "64bit版";
                 ret = true;
@@ -275,7 +274,7 @@ namespace setup
             {
                 //32ビットOSで実行されている
                 cputype = 32;
-                app_string = d_drive + "TMS_QCDIR\\TMS_QCDIR_Ver2\\bin\\Release\\TMS_QCDIR_Ver2.exe";
+                app_string = d_drive + Folder_TMS_QCDIR + "\\TMS_QCDIR_Ver2\\bin\\Release\\TMS_QCDIR_Ver2.exe";
                 this.label_OSsize.Text = "このPCは32ビット版OSです。";
                 lnk_comment = "32bit版";
                 //
@@ -290,8 +289,7 @@ namespace setup
         }
         private void set_allshortcut()
         {
-            string result_str = set_shortcut(d_drive);
-            this.label_shortcut_result.Text = result_str;
+            this.label_shortcut_result.Text = set_shortcut(d_drive);
         }
         private string set_shortcut(string base_path)
         {
@@ -301,11 +299,11 @@ namespace setup
             {
                 //
                 string path = base_path + Folder_TMS_QCDIR + "\\TMS_QCDIR_Ver2\\bin\\Release" + "\\TMS_QCDIR_Ver2.exe";
-                Class_DesktopShortcutCreator cls = new Class_DesktopShortcutCreator(Folder_TMS_QCDIR, path, "TMS_QCDIR_Ver2 伝票管理プログラム");
+                new Class_DesktopShortcutCreator(Folder_TMS_QCDIR, path, "TMS_QCDIR_Ver2 伝票管理プログラム");
                 count++;
                 //
                 path = base_path + Folder_TMS_QCDIR + "\\Password_requesT\\bin\\Release" + "\\Password_requesT.exe";
-                cls = new Class_DesktopShortcutCreator("パスワード要求", path, "TMS_QCDIR_Ver2 パスワード要求プログラム");
+                new Class_DesktopShortcutCreator("パスワード要求", path, "TMS_QCDIR_Ver2 パスワード要求プログラム");
                 count++;
                 //
                 string link_path = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
