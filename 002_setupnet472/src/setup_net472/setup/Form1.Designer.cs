@@ -139,7 +139,7 @@ namespace setup
             this.textBox_SUB_Folder.Name = "textBox_SUB_Folder";
             this.textBox_SUB_Folder.Size = new System.Drawing.Size(108, 19);
             this.textBox_SUB_Folder.TabIndex = 7;
-            this.textBox_SUB_Folder.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBox_SUB_Folder.TextChanged += new System.EventHandler(this.textBox_SUB_Folder_TextChanged);
             // 
             // label_Sub_Folder
             // 

@@ -126,7 +126,7 @@ namespace setup
                     break;
                 case 0:
                     {
-                        //check_OSsizeのコードを実行
+                        //check_x64のコードを実行
                         check_x64();
                         status = 1;
                     }
@@ -327,7 +327,7 @@ namespace setup
             return ret;
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBox_SUB_Folder_TextChanged(object sender, EventArgs e)
         {
 
         }
