@@ -20,9 +20,9 @@ namespace Invoice_controll_system
             {
                 this.codeno = string.Empty;
 
-                this.mydata = new string[7];
+                this.mydata = new string[CCONT_mydata];
 
-                for (int my = 0; my < 7; my++)
+                for (int my = 0; my < CCONT_mydata; my++)
                     this.mydata[my] = string.Empty;
 
             }

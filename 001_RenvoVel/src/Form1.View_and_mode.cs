@@ -65,7 +65,7 @@ namespace Invoice_controll_system
 
             int view_columns = 7;
             string[] labelname = { "SEQ", "商品名", "数量", "単位", "単価", "金額", "" };
-            int[] col_witdh = { 12, 64, 18, 18, 24, Cont_disp2, 2 };
+            int[] col_witdh = { 12, 64, 18, 18, 24, 30, 2 };
             int width_total = 0;
             for (int i = 0; i < view_columns; i++)
             {
@@ -821,7 +821,7 @@ namespace Invoice_controll_system
             use_line_count = 0;
             set_position = 0;
             ana_line_data_from_view(dataGridView1, 0, 15);
-            ana_line_data_from_view(dataGridView2, 15,30);  
+            ana_line_data_from_view(dataGridView2, 15, Cont_disp2);  
 
             //集計のための初期化処理
             kasan_for_syoukei = 0;  //小計用
@@ -855,7 +855,7 @@ namespace Invoice_controll_system
             cur_producttotal = grand_total.ToString();
 
             disp_view_kingaku(dataGridView1, 0, 15);
-            disp_view_kingaku(dataGridView2, 15, 30);
+            disp_view_kingaku(dataGridView2, 15, Cont_disp2);
 
             //金額欄の合計を表示
             Class_E_kingakU class_kinngau = new Class_E_kingakU();

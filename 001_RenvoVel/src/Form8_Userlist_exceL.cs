@@ -317,7 +317,7 @@ namespace Invoice_controll_system
             /************************/
             /* データリスト         */
             /************************/
-            int line = 33;
+            int line = Lcount_par_page;
             int tmp_Rline = 9;
 
             for (int i = 0; i < line; i++)
