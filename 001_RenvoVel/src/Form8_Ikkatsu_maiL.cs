@@ -674,7 +674,7 @@ namespace Invoice_controll_system
             this.Controls.Add(this.panel1);
             this.Margin = new Padding(2);
             this.Name = "Form8_Ikkatsu_maiL";
-            this.Text = "Form5_Ikkatsu_maiL";
+            this.Text = "Form8_Ikkatsu_maiL";
             this.Load += new EventHandler(this.Form8_Ikkatsu_maiL_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

@@ -201,7 +201,7 @@ namespace Invoice_controll_system
             Controls.Add(textBox_msg);
             Controls.Add(panel1);
             Name = "Form8_Ikkatsu_prinT";
-            Text = "Form8_Ikkattsu_prinT";
+            Text = "Form8_Ikkatsu_prinT";
             Load += new EventHandler(Form8_Ikkatsu_prinT_Load);
             panel1.ResumeLayout(false);
             panel1.PerformLayout();
