@@ -38,7 +38,7 @@ namespace Tests
             s.Fm1.Class_property.set_USE_PDF(false);
             try
             {
-                Forms.Click(s.Fm1, "button_SAKUSEI_Click_1");
+                Forms.Click(s.Fm1, "button_SAKUSEI_Click");
                 Forms.Until(() => !Application.OpenForms.OfType<Form6_Set_to_exceL>().Any());
             }
             finally { s.Fm1.Class_property.set_USE_PDF(true); }
@@ -104,7 +104,7 @@ namespace Tests
             using (var s = new Slip())
             {
                 FillSlip(s, "0", "000005");
-                Forms.Click(s.Fm1, "button_SAKUSEI_Click_1");
+                Forms.Click(s.Fm1, "button_SAKUSEI_Click");
                 Assert.Contains("伝票Noが異常です", Forms.Get<Label>(Application.OpenForms.OfType<Form_Errmsg_boX>().Last(), "label_msg").Text);
                 Assert.Empty(Directory.GetFiles(s.PathOf("DATA")));
             }
@@ -129,7 +129,7 @@ namespace Tests
             {
                 FillSlip(s, "8", "000005");
                 Create(s);
-                Forms.Click(s.Fm1, "button2_Click_1");
+                Forms.Click(s.Fm1, "button_S_Print_Click");
                 Assert.Equal(System.Drawing.Color.Red, s.Get<Button>("button_S_Print").BackColor);
                 string rireki = File.ReadAllText(Directory.GetFiles(s.PathOf("RIREKI")).Single(), Sjis);
                 Assert.Equal("1", rireki.Split(',')[12]);
@@ -147,7 +147,7 @@ namespace Tests
                 Forms.Click(s.Fm1, "button_M_Mail_Click");
                 var fm7 = Application.OpenForms.OfType<Form7_Mail_send_boX>().Last();
                 Forms.Get<CheckBox>(fm7, "checkBox_MitsumoriPDF").Checked = true;
-                Forms.Click(fm7, "button1_Click");
+                Forms.Click(fm7, "button_Send_Click");
                 string zip = Directory.GetFiles(s.PathOf("ZIP"), "*.zip").Single();
                 using (var z = Ionic.Zip.ZipFile.Read(zip))
                     Assert.Equal(new[] { Path.GetFileName(s.Fm1.cur_pdf_M0name.Replace('\\', '/')) }, z.Entries.Select(e => e.FileName).ToArray());

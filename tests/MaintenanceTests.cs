@@ -50,7 +50,7 @@ namespace Tests
                 Assert.Equal("年データエラー", Application.OpenForms.OfType<Form_Errmsg_boX>().Last().Text);
                 Assert.True(File.Exists(newDat));
                 Assert.True(File.Exists(newRireki));
-                Forms.Click(fmb, "button1_Click");
+                Forms.Click(fmb, "button_close_Click");
                 Assert.True(fm.Visible);
             }
         }

@@ -178,9 +178,9 @@ namespace Tests
             using (var s = new Slip())
             {
                 Row(s, 0, "A", "1", "100");
-                Assert.Equal(new[] { "確認" }, Forms.Answering(() => Forms.Click(s.Fm1, "button_ALL_RESET_Click_Click"), DialogResult.No));
+                Assert.Equal(new[] { "確認" }, Forms.Answering(() => Forms.Click(s.Fm1, "button_ALL_RESET_Click"), DialogResult.No));
                 Assert.Equal("A", s.Grid1[1, 0].Value);
-                Forms.Answering(() => Forms.Click(s.Fm1, "button_ALL_RESET_Click_Click"), DialogResult.Yes);
+                Forms.Answering(() => Forms.Click(s.Fm1, "button_ALL_RESET_Click"), DialogResult.Yes);
                 Assert.Equal("", s.Grid1[1, 0].Value);
             }
         }

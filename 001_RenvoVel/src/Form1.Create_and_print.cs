@@ -15,7 +15,7 @@ namespace Invoice_controll_system
 
 
  //==============   作成処理          ==============               
-        private void button_SAKUSEI_Click_1(object sender, EventArgs e)
+        private void button_SAKUSEI_Click(object sender, EventArgs e)
         {
             button_SAKUSEI.BackColor = Color.Red;
             this.Update();
@@ -231,7 +231,7 @@ namespace Invoice_controll_system
             if (button_U_Print.BackColor == Color.Red) { button_U_Print.BackColor = Color.White; }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void button_N_Print_Click(object sender, EventArgs e)
         {
             bool cp_jobsw = true;
             string errmsg;
@@ -277,7 +277,7 @@ namespace Invoice_controll_system
             if (button_N_Print.BackColor == Color.Red) { button_N_Print.BackColor = Color.White; }
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button_S_Print_Click(object sender, EventArgs e)
         {
             bool cp_jobsw = true;
             string errmsg;
@@ -1063,7 +1063,7 @@ namespace Invoice_controll_system
             edit_Line_item_tbl_from_view();
         }
 
-        private void button7_Click_1(object sender, EventArgs e)
+        private void button7_debug_Click(object sender, EventArgs e)
         {
             clr_all_MSG();
             clr_disp_MY();

@@ -221,7 +221,7 @@
             this.button_SAKUSEI.Size = new System.Drawing.Size(80, 44);
             this.button_SAKUSEI.TabIndex = 8;
             this.button_SAKUSEI.Text = "作成";
-            this.button_SAKUSEI.Click += new System.EventHandler(this.button_SAKUSEI_Click_1);
+            this.button_SAKUSEI.Click += new System.EventHandler(this.button_SAKUSEI_Click);
             // 
             // button_SAKUJYO
             // 
@@ -366,7 +366,7 @@
             this.button_N_Print.Size = new System.Drawing.Size(44, 24);
             this.button_N_Print.TabIndex = 22;
             this.button_N_Print.Text = "印刷";
-            this.button_N_Print.Click += new System.EventHandler(this.button4_Click);
+            this.button_N_Print.Click += new System.EventHandler(this.button_N_Print_Click);
             // 
             // label_Seikyuubi
             // 
@@ -397,7 +397,7 @@
             this.button_S_Print.Size = new System.Drawing.Size(44, 24);
             this.button_S_Print.TabIndex = 25;
             this.button_S_Print.Text = "印刷";
-            this.button_S_Print.Click += new System.EventHandler(this.button2_Click_1);
+            this.button_S_Print.Click += new System.EventHandler(this.button_S_Print_Click);
             // 
             // label_Ryousyuubi
             // 
@@ -455,8 +455,8 @@
             this.textBox_USER1.Name = "textBox_USER1";
             this.textBox_USER1.Size = new System.Drawing.Size(560, 22);
             this.textBox_USER1.TabIndex = 31;
-            this.textBox_USER1.TextChanged += new System.EventHandler(this.textBox2_USER1_TextChanged);
-            this.textBox_USER1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox2_USER1_MouseDown);
+            this.textBox_USER1.TextChanged += new System.EventHandler(this.textBox_USER1_TextChanged);
+            this.textBox_USER1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_USER1_MouseDown);
             // 
             // textBox_USER2
             // 
@@ -465,7 +465,7 @@
             this.textBox_USER2.Name = "textBox_USER2";
             this.textBox_USER2.Size = new System.Drawing.Size(560, 22);
             this.textBox_USER2.TabIndex = 32;
-            this.textBox_USER2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox3_USER2_MouseDown);
+            this.textBox_USER2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_USER2_MouseDown);
             // 
             // textBox_USER3
             // 
@@ -474,7 +474,7 @@
             this.textBox_USER3.Name = "textBox_USER3";
             this.textBox_USER3.Size = new System.Drawing.Size(560, 22);
             this.textBox_USER3.TabIndex = 33;
-            this.textBox_USER3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox4_USER3_MouseDown);
+            this.textBox_USER3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_USER3_MouseDown);
             // 
             // textBox_USER4
             // 
@@ -544,7 +544,7 @@
             this.textBox_MYNAME_1.Name = "textBox_MYNAME_1";
             this.textBox_MYNAME_1.Size = new System.Drawing.Size(300, 22);
             this.textBox_MYNAME_1.TabIndex = 41;
-            this.textBox_MYNAME_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox10_MouseDown);
+            this.textBox_MYNAME_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_MYNAME_1_MouseDown);
             this.textBox_MYNAME_1.TextChanged += new System.EventHandler(this.textBox_MYNAME_1_TextChanged);
             // 
             // textBox_MYNAME_2
@@ -554,7 +554,7 @@
             this.textBox_MYNAME_2.Name = "textBox_MYNAME_2";
             this.textBox_MYNAME_2.Size = new System.Drawing.Size(300, 22);
             this.textBox_MYNAME_2.TabIndex = 42;
-            this.textBox_MYNAME_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox11_MouseDown);
+            this.textBox_MYNAME_2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_MYNAME_2_MouseDown);
             // 
             // textBox_MYNAME_3
             // 
@@ -563,7 +563,7 @@
             this.textBox_MYNAME_3.Name = "textBox_MYNAME_3";
             this.textBox_MYNAME_3.Size = new System.Drawing.Size(300, 22);
             this.textBox_MYNAME_3.TabIndex = 43;
-            this.textBox_MYNAME_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox12_MouseDown);
+            this.textBox_MYNAME_3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_MYNAME_3_MouseDown);
             // 
             // textBox_MYNAME_4
             // 
@@ -572,7 +572,7 @@
             this.textBox_MYNAME_4.Name = "textBox_MYNAME_4";
             this.textBox_MYNAME_4.Size = new System.Drawing.Size(300, 22);
             this.textBox_MYNAME_4.TabIndex = 44;
-            this.textBox_MYNAME_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox13_MouseDown);
+            this.textBox_MYNAME_4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.textBox_MYNAME_4_MouseDown);
             // 
             // textBox_MYNAME_5
             // 
@@ -821,7 +821,7 @@
             this.button7_debug.Size = new System.Drawing.Size(60, 40);
             this.button7_debug.TabIndex = 68;
             this.button7_debug.Text = "debug2";
-            this.button7_debug.Click += new System.EventHandler(this.button7_Click_1);
+            this.button7_debug.Click += new System.EventHandler(this.button7_debug_Click);
             // 
             // label_debug_msg0
             // 
@@ -936,7 +936,7 @@
             this.button_ALL_RESET.Size = new System.Drawing.Size(100, 32);
             this.button_ALL_RESET.TabIndex = 79;
             this.button_ALL_RESET.Text = "全行クリア";
-            this.button_ALL_RESET.Click += new System.EventHandler(this.button_ALL_RESET_Click_Click);
+            this.button_ALL_RESET.Click += new System.EventHandler(this.button_ALL_RESET_Click);
             // 
             // button_Re_goukei
             // 

@@ -351,7 +351,7 @@ namespace Invoice_controll_system
             tenkey_box.Show();
         }
 
-        private void button_ALL_RESET_Click_Click(object sender, EventArgs e)
+        private void button_ALL_RESET_Click(object sender, EventArgs e)
         {
             DialogResult S_result;
             string S_msg;

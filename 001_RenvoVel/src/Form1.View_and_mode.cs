@@ -348,18 +348,18 @@ namespace Invoice_controll_system
             USER_input_job(textBox_USER_code, e);
         }
 
-        private void textBox2_USER1_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_USER1_MouseDown(object sender, MouseEventArgs e)
         {
             USER_input_job(textBox_USER1, e);
 
         }
 
-        private void textBox3_USER2_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_USER2_MouseDown(object sender, MouseEventArgs e)
         {
             USER_input_job(textBox_USER2, e);
         }
 
-        private void textBox4_USER3_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_USER3_MouseDown(object sender, MouseEventArgs e)
         {
             USER_input_job(textBox_USER3, e);
         }

@@ -1015,7 +1015,7 @@ namespace Invoice_controll_system
             }
         }
 
-        private void textBox2_USER1_TextChanged(object sender, EventArgs e)
+        private void textBox_USER1_TextChanged(object sender, EventArgs e)
         {
         }
         //
@@ -1023,22 +1023,22 @@ namespace Invoice_controll_system
         {
             My_select_entry(textBox_MYcode, e);
         }
-        private void textBox10_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_MYNAME_1_MouseDown(object sender, MouseEventArgs e)
         {
             My_select_entry(textBox_MYNAME_1, e);
         }
 
-        private void textBox11_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_MYNAME_2_MouseDown(object sender, MouseEventArgs e)
         {
             My_select_entry(textBox_MYNAME_2, e);
         }
 
-        private void textBox12_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_MYNAME_3_MouseDown(object sender, MouseEventArgs e)
         {
             My_select_entry(textBox_MYNAME_3, e);
         }
 
-        private void textBox13_MouseDown(object sender, MouseEventArgs e)
+        private void textBox_MYNAME_4_MouseDown(object sender, MouseEventArgs e)
         {
             My_select_entry(textBox_MYNAME_4, e);
         }

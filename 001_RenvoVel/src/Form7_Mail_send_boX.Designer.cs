@@ -444,7 +444,7 @@ namespace Invoice_controll_system
             this.button_Send.TabIndex = 3;
             this.button_Send.Text = "送信";
             this.button_Send.UseVisualStyleBackColor = true;
-            this.button_Send.Click += new System.EventHandler(this.button1_Click);
+            this.button_Send.Click += new System.EventHandler(this.button_Send_Click);
             // 
             // groupBox3
             // 

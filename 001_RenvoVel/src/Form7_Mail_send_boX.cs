@@ -83,7 +83,7 @@ namespace Invoice_controll_system
             this.checkBox_RyousyuuPDF.ForeColor = Settings.Default.COLOR_RYOUSYUUSYO_FOR;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_Send_Click(object sender, EventArgs e)
         {
             this.label6.Text = "";
             bool pdf_sent = false;

@@ -121,7 +121,7 @@ namespace Invoice_controll_system
             return pdf_file_name;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_Close_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -166,7 +166,7 @@ namespace Invoice_controll_system
             button_Close.TabIndex = 1;
             button_Close.Text = "閉じる";
             button_Close.UseVisualStyleBackColor = false;
-            button_Close.Click += new EventHandler(button1_Click);
+            button_Close.Click += new EventHandler(button_Close_Click);
             // 
             // label1
             // 

@@ -70,7 +70,7 @@ namespace Invoice_controll_system
             this.button_Close.TabIndex = 0;
             this.button_Close.Text = "閉じる";
             this.button_Close.UseVisualStyleBackColor = true;
-            this.button_Close.Click += new System.EventHandler(this.button1_Click);
+            this.button_Close.Click += new System.EventHandler(this.button_Close_Click);
             // 
             // timer1
             // 

@@ -38,7 +38,7 @@ namespace Invoice_controll_system
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_Close_Click(object sender, EventArgs e)
         {
             timer1_startstop(0, false);
             Close();

@@ -34,8 +34,8 @@ namespace Invoice_controll_system
             this.button_Excel_right = new System.Windows.Forms.Button();
             this.button_Pdf_left = new System.Windows.Forms.Button();
             this.button_Pdf_right = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.button_Log_left = new System.Windows.Forms.Button();
+            this.button_Log_right = new System.Windows.Forms.Button();
             this.button_start = new System.Windows.Forms.Button();
             this.label_delete_msg = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
@@ -61,7 +61,7 @@ namespace Invoice_controll_system
             this.button_close.TabIndex = 1;
             this.button_close.Text = "閉じる";
             this.button_close.UseVisualStyleBackColor = true;
-            this.button_close.Click += new System.EventHandler(this.button1_Click);
+            this.button_close.Click += new System.EventHandler(this.button_close_Click);
             // 
             // label1
             // 
@@ -243,29 +243,29 @@ namespace Invoice_controll_system
             this.button_Pdf_right.UseVisualStyleBackColor = true;
             this.button_Pdf_right.Click += new System.EventHandler(this.button_Pdf_right_Click);
             // 
-            // button1
+            // button_Log_left
             // 
-            this.button1.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button1.Location = new System.Drawing.Point(266, 250);
-            this.button1.Margin = new System.Windows.Forms.Padding(2);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(23, 22);
-            this.button1.TabIndex = 15;
-            this.button1.Text = "◀";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.button_Log_left.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Log_left.Location = new System.Drawing.Point(266, 250);
+            this.button_Log_left.Margin = new System.Windows.Forms.Padding(2);
+            this.button_Log_left.Name = "button_Log_left";
+            this.button_Log_left.Size = new System.Drawing.Size(23, 22);
+            this.button_Log_left.TabIndex = 15;
+            this.button_Log_left.Text = "◀";
+            this.button_Log_left.UseVisualStyleBackColor = true;
+            this.button_Log_left.Click += new System.EventHandler(this.button_Log_left_Click);
             // 
-            // button2
+            // button_Log_right
             // 
-            this.button2.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button2.Location = new System.Drawing.Point(344, 251);
-            this.button2.Margin = new System.Windows.Forms.Padding(2);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(23, 22);
-            this.button2.TabIndex = 16;
-            this.button2.Text = "▶";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.button_Log_right.Font = new System.Drawing.Font("MS UI Gothic", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.button_Log_right.Location = new System.Drawing.Point(344, 251);
+            this.button_Log_right.Margin = new System.Windows.Forms.Padding(2);
+            this.button_Log_right.Name = "button_Log_right";
+            this.button_Log_right.Size = new System.Drawing.Size(23, 22);
+            this.button_Log_right.TabIndex = 16;
+            this.button_Log_right.Text = "▶";
+            this.button_Log_right.UseVisualStyleBackColor = true;
+            this.button_Log_right.Click += new System.EventHandler(this.button_Log_right_Click);
             // 
             // button_start
             // 
@@ -298,8 +298,8 @@ namespace Invoice_controll_system
             this.ClientSize = new System.Drawing.Size(706, 507);
             this.Controls.Add(this.label_delete_msg);
             this.Controls.Add(this.button_start);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button_Log_right);
+            this.Controls.Add(this.button_Log_left);
             this.Controls.Add(this.button_Pdf_right);
             this.Controls.Add(this.button_Pdf_left);
             this.Controls.Add(this.button_Excel_right);
@@ -345,8 +345,8 @@ namespace Invoice_controll_system
         private System.Windows.Forms.Button button_Excel_right;
         private System.Windows.Forms.Button button_Pdf_left;
         private System.Windows.Forms.Button button_Pdf_right;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button_Log_left;
+        private System.Windows.Forms.Button button_Log_right;
         private System.Windows.Forms.Button button_start;
         private System.Windows.Forms.Label label_delete_msg;
     }

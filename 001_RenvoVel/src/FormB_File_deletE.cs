@@ -49,7 +49,7 @@ namespace Invoice_controll_system
             button_close.Enabled = para;
             button_close.Visible = para;
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void button_close_Click(object sender, EventArgs e)
         {
             pfm.Visible = true;
             this.Close();
@@ -133,12 +133,12 @@ namespace Invoice_controll_system
             sift_yyyy(2, 1);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void button_Log_left_Click(object sender, EventArgs e)
         {
             sift_yyyy(3, -1);
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void button_Log_right_Click(object sender, EventArgs e)
         {
             sift_yyyy(3, 1);
         }
