@@ -15,6 +15,13 @@ namespace Tests
             Forms.Call(s.Fm1, handler, s.Get<DataGridView>(grid), e);
         }
 
+        // Mono opens the editor of the current cell on any click, before the program's own mouse handler runs.
+        static void Editing(Slip s, int col, int row)
+        {
+            s.Grid1.CurrentCell = s.Grid1[col, row];
+            s.Grid1.BeginEdit(true);
+        }
+
         static void LineKind(Slip s, string button, int row)
         {
             Forms.Click(s.Fm1, button);
@@ -67,11 +74,15 @@ namespace Tests
             using (var s = new Slip())
             {
                 s.Grid1[1, 0].Value = "ボルト";
+                Editing(s, 2, 0);
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 2, 0, MouseButtons.Right);
                 Assert.True(Forms.Get<Button>(Open<Form_TenkeY>(), "button_point").Enabled);
                 TenKey("2.5");
+                Editing(s, 4, 0);
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 4, 0, MouseButtons.Right);
                 TenKey("120");
+                s.Grid1.CurrentCell = s.Grid1[1, 0];
+                Assert.Equal("2.5", s.Grid1[2, 0].Value);
                 Forms.Click(s.Fm1, "button_Re_goukei_Click");
                 Assert.Equal("300", Amount(s, 0));
                 Assert.Equal("\\300", s.Get<TextBox>("textBox_Goukei").Text);
@@ -85,6 +96,7 @@ namespace Tests
             {
                 File.WriteAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), new[] { "1,個", "2,箱" }, System.Text.Encoding.GetEncoding(932));
                 File.WriteAllLines(s.PathOf("SETTEI", "SYOUHIN_FILE.csv"), new[] { "0001,ナット,袋,80" }, System.Text.Encoding.GetEncoding(932));
+                Editing(s, 3, 1);
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 3, 1, MouseButtons.Right);
                 var tani = Open<Form_Tani_seT>();
                 Forms.Get<TextBox>(tani, "textBox_code").Text = "2";
@@ -93,6 +105,7 @@ namespace Tests
                 Assert.Equal(new[] { "1,個", "2,ケース" }, File.ReadAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), System.Text.Encoding.GetEncoding(932)));
                 Forms.Get<ListBox>(tani, "listBox1").SelectedIndex = 1;
                 Forms.Click(tani, "button_Select_Click");
+                Editing(s, 1, 2);
                 Assert.Equal("ケース", s.Grid1[3, 1].Value);
 
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 1, 2, MouseButtons.Right);
@@ -114,7 +127,9 @@ namespace Tests
                 LineKind(s, "button_line_syouhizei1_Click", 1);
                 Row(s, 2, "B", "2", "500");
                 LineKind(s, "button_line_syouhizei2_Click", 3);
+                Editing(s, 1, 4);
                 LineKind(s, "button_line_GOUKEI_Click", 4);
+                Assert.Equal("\u3000\u3000合\u3000\u3000計\u3000\u3000", s.Grid1[1, 4].Value);
                 Forms.Click(s.Fm1, "button_Re_goukei_Click");
                 Assert.Equal("33", Amount(s, 1));                 // 333 x 10% = 33.3
                 Assert.Equal("8%", s.Grid1[3, 3].Value);
@@ -139,7 +154,9 @@ namespace Tests
                 Forms.Click(s.Fm1, "button_line_WARIBIKI_Click");
                 TenKey("100");
                 Assert.Equal("値引 100", s.Get<TextBox>("textBox_NEBIKI").Text);
+                Editing(s, 1, 4);
                 Mouse(s, "dataGridView1", "dataGridView1_CellMouseDown", 1, 4, MouseButtons.Left);
+                Assert.Equal("\u3000\u3000値\u3000\u3000引\u3000\u3000", s.Grid1[1, 4].Value);
                 LineKind(s, "button_line_syouhizei1_Click", 5);
                 Forms.Click(s.Fm1, "button_Re_goukei_Click");
                 Assert.Equal("1,000", Amount(s, 1));

@@ -631,6 +631,7 @@ namespace Invoice_controll_system
         //
         public void set_syouhin_from_Form44(Class_Syouhin_controlL.Syouhin_iteM sitem)
         {
+            V_view.EndEdit();
             V_view[c_Syouhinmei, vpoint[(int)V_no].row].Value = sitem.syouhinmei;
             V_view[c_Tani, vpoint[(int)V_no].row].Value = sitem.tanni;
             V_view[c_Tanka, vpoint[(int)V_no].row].Value = sitem.tanka;
@@ -659,6 +660,7 @@ namespace Invoice_controll_system
             {
                 wkview = dataGridView2;
             }
+            wkview.EndEdit();
             wkview[c_Suuryou, vpoint[(int)V_no].row].Value = sstr;
             edit_Line_item_tbl_from_view();
             clrif_tenkey_box();
@@ -717,6 +719,7 @@ namespace Invoice_controll_system
 
             if ((int)V_no == c_view1) { wkview = dataGridView1; }
             else { wkview = dataGridView2; }
+            wkview.EndEdit();
             wkview[c_Tani, vpoint[(int)V_no].row].Value = sstr;
             return 1;
         }
@@ -753,6 +756,7 @@ namespace Invoice_controll_system
             {
                 wkview = dataGridView2;
             }
+            wkview.EndEdit();
             wkview[c_Tanka, vpoint[(int)V_no].row].Value = sstr;
             edit_Line_item_tbl_from_view();
             return 1;
@@ -925,6 +929,7 @@ namespace Invoice_controll_system
         //
         private void set_constant(string comment, string str3, string para)
         {
+            V_view.EndEdit();
             V_view[c_Syouhinmei, vpoint[(int)V_no].row].Value = comment;
             V_view[c_Suuryou, vpoint[(int)V_no].row].Value = string.Empty;
             V_view[c_Tani, vpoint[(int)V_no].row].Value = str3;
@@ -973,6 +978,7 @@ namespace Invoice_controll_system
             {
                 str3 = "-" + nebiki;
             }
+            V_view.EndEdit();
             V_view[c_Syouhinmei, vpoint[(int)V_no].row].Value = comment;
             V_view[c_Suuryou, vpoint[(int)V_no].row].Value = string.Empty;
             V_view[c_Tani, vpoint[(int)V_no].row].Value = string.Empty;
