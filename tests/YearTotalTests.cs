@@ -58,6 +58,13 @@ namespace Tests
                 Assert.StartsWith(",1月,3,", csv[2]);
                 Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(),     // the short history file is not counted silently
                     f => Forms.Get<Label>(f, "label_msg").Text.Contains("1件"));
+
+                var fm88 = Application.OpenForms.OfType<Form88_Totalling>().Last();   // a year without slips leaves no run window
+                Forms.Get<NumericUpDown>(fm88, "numericUpDown_year").Value = DateTime.Today.Year - 1;
+                Forms.Click(fm88, "button_AllUser_SEL_Click");
+                Forms.Click(fm88, "button_Run_Click");
+                Assert.DoesNotContain(Application.OpenForms.OfType<Form88_Totalling_run>(), f => !f.IsDisposed);
+                Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(), f => Forms.Get<Label>(f, "label_msg").Text == "集計対象のデータは有りません！！");
             }
         }
 

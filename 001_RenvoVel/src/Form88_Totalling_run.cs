@@ -63,7 +63,6 @@ namespace Invoice_controll_system {
                 f_msg.Show();
                 fm88_totaling_main.cur_sel_button_off();//実行、選択modeボタンoff
                 Visible = false;
-                Enabled = false;
                 Close();
                 return;
             }
