@@ -71,8 +71,9 @@ namespace Tests
                     var ws = wb.Worksheet(1);
                     Assert.Equal("000005", ws.Cell("A4").GetString().TrimStart('\''));
                     Assert.Equal(new[] { "No", "伝票No", "納品日" }, new[] { "A8", "B8", "C8" }.Select(c => ws.Cell(c).GetString()).ToArray());
-                    Assert.Equal("31", ws.Cell("B9").Value.ToString());     // " 000031" is a number on ClosedXML 0.95
-                    Assert.Equal("32", ws.Cell("B10").Value.ToString());
+                    Assert.Equal("1/1", ws.Cell("N1").Value);
+                    Assert.Equal(" 000031", ws.Cell("B9").Value);
+                    Assert.Equal(" 000032", ws.Cell("B10").Value);
                     Assert.Equal("", ws.Cell("B11").GetString());
                 }
             }
@@ -133,8 +134,9 @@ namespace Tests
                     Assert.Equal("\\5,880", ws.Cell("D10").GetString());          // tax is inside the totals already
                     Assert.Equal("\\480", ws.Cell("D12").GetString());
                     Assert.Equal("\\2,940", ws.Cell("H15").GetString());
-                    Assert.Equal("31", ws.Cell("B15").Value.ToString());
-                    Assert.Equal("32", ws.Cell("B16").Value.ToString());
+                    Assert.Equal("1/1", ws.Cell("I1").Value);
+                    Assert.Equal("000031", ws.Cell("B15").Value);
+                    Assert.Equal("000032", ws.Cell("B16").Value);
                     Assert.Equal("", ws.Cell("B17").GetString());
                 }
                 Assert.Equal(System.Drawing.Color.LightGreen, Forms.Get<Button>(fm8, "button_Ikkatsu_edit").BackColor);

@@ -155,7 +155,7 @@ namespace Invoice_controll_system
             string     camma_str;
             ///ページ　以下は固定　通しページで...
             camma_str   = CurPage.ToString()+"/"+MAX_page.ToString();
-            ws.Cell("I1").Value =  camma_str;
+            ws.Cell("I1").SetValue(camma_str);
             ///個人会社 
             ws.Cell("L1").Value =  fm8_userbetsu_list.My_item.mydata[6];
             ///本日日付
@@ -204,7 +204,7 @@ namespace Invoice_controll_system
                 ws.Cell(ref_cell).Value = (View_p+1).ToString();
                 ///請求書No
                 ref_cell        = "B"+sws_line;
-                ws.Cell(ref_cell).Value = fm8_userbetsu_list.Disp_rireki_item_list_array[View_p].No;
+                ws.Cell(ref_cell).SetValue(fm8_userbetsu_list.Disp_rireki_item_list_array[View_p].No);
                 ///納品日
                 ref_cell        = "E"+sws_line;
                 ws.Cell(ref_cell).Value = fm8_userbetsu_list.Disp_rireki_item_list_array[View_p].Nouhinbi;

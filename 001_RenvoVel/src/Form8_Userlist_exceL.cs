@@ -191,7 +191,7 @@ namespace Invoice_controll_system
 
             cell_Str = "N1";
             msg = CurPage.ToString() + "/" + MAX_page.ToString();
-            ws.Cell(cell_Str).Value = msg;                        // ページ
+            ws.Cell(cell_Str).SetValue(msg);                      // ページ
 
             cell_Str = "Q1";
             msg = String.Format("{0:0000}/{1:00}/{2:00}",
@@ -334,7 +334,7 @@ namespace Invoice_controll_system
 
                 cell_Str = "B" + tmp;
                 ws_Cell_Value = " " + this.fm8_userbetsu_list.Disp_rireki_item_list_array[View_p].No;
-                ws.Cell(cell_Str).Value = ws_Cell_Value;                // No
+                ws.Cell(cell_Str).SetValue(ws_Cell_Value);              // No
 
                 cell_Str = "C" + tmp;
                 ws_Cell_Value = this.fm8_userbetsu_list.Disp_rireki_item_list_array[View_p].Nouhinbi;
