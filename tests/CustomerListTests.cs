@@ -72,6 +72,7 @@ namespace Tests
                     Assert.Equal("000005", ws.Cell("A4").GetString().TrimStart('\''));
                     Assert.Equal(new[] { "No", "伝票No", "納品日" }, new[] { "A8", "B8", "C8" }.Select(c => ws.Cell(c).GetString()).ToArray());
                     Assert.Equal("1/1", ws.Cell("N1").Value);
+                    Assert.Equal("1/1", ws.Cell("A42").Value);
                     Assert.Equal(" 000031", ws.Cell("B9").Value);
                     Assert.Equal(" 000032", ws.Cell("B10").Value);
                     Assert.Equal("", ws.Cell("B11").GetString());
@@ -135,6 +136,7 @@ namespace Tests
                     Assert.Equal("\\480", ws.Cell("D12").GetString());
                     Assert.Equal("\\2,940", ws.Cell("H15").GetString());
                     Assert.Equal("1/1", ws.Cell("I1").Value);
+                    Assert.Equal("1/1", ws.Cell("O35").Value);
                     Assert.Equal("000031", ws.Cell("B15").Value);
                     Assert.Equal("000032", ws.Cell("B16").Value);
                     Assert.Equal("", ws.Cell("B17").GetString());

@@ -252,7 +252,7 @@ namespace Invoice_controll_system
             ws.Cell("A35").Value   = camma_str;
             ///ページ
             camma_str   = CurPage.ToString()+"/"+MAX_page.ToString();
-            ws.Cell("O35").Value =  camma_str;
+            ws.Cell("O35").SetValue(camma_str);
 
             wb.SaveAs(cur_excel_file);
             return cur_excel_file;

@@ -404,7 +404,7 @@ namespace Invoice_controll_system
             /************************/
             cell_Str = "A42";
             msg =CurPage.ToString() + "/" + MAX_page.ToString();
-            ws.Cell(cell_Str).Value = msg;                          // ページ
+            ws.Cell(cell_Str).SetValue(msg);                      // ページ
 
             wb.SaveAs(makeusr_name);
 
