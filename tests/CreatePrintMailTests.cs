@@ -67,6 +67,7 @@ namespace Tests
                 using (var wb = new XLWorkbook(s.PathOf("EXCEL", stem + "S0.xlsx")))
                 {
                     var ws = wb.Worksheet(1);
+                    Assert.Equal("000012", ws.Cell("H4").Value);
                     Assert.Equal("\\2,940", ws.Cell("C8").Value.ToString());
                     Assert.Equal("ボルト", ws.Cell("B13").Value.ToString());
                     Assert.Equal("1,200", ws.Cell("J13").Value.ToString());

@@ -637,7 +637,10 @@ namespace Invoice_controll_system
                                 }
                             }
                             s2 = "" + (ssheetcnt);
-                            workbook.Worksheet(int.Parse(s2)).Cell(sref_str).Value = p_data;
+                            if (string.Compare(rp.ref_para0[1], "伝票No") == 0)
+                                workbook.Worksheet(int.Parse(s2)).Cell(sref_str).SetValue(p_data);
+                            else
+                                workbook.Worksheet(int.Parse(s2)).Cell(sref_str).Value = p_data;
 
                             ssheetcnt++;
                         } while (ssheetcnt <= s_sheet);
