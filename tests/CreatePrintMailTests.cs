@@ -77,6 +77,12 @@ namespace Tests
                     Assert.Equal("みずほ銀行 東京支店 普通 1234567", ws.Cell("A34").Value.ToString());
                 }
                 Assert.Equal(System.Drawing.Color.White, s.Get<Button>("button_SAKUSEI").BackColor);
+
+                File.Delete(s.PathOf("TEMPLATE", "REF_C.csv"));                  // without the cell map no document is made
+                FillSlip(s, "13", "000005");
+                Create(s);
+                Assert.True(File.Exists(s.PathOf("DATA", stem.Replace("000012", "000013") + ".DAT")));
+                Assert.Equal(2, Directory.GetFiles(s.PathOf("EXCEL")).Length);
             }
         }
 
@@ -148,7 +154,12 @@ namespace Tests
                 Forms.Click(s.Fm1, "button_M_Mail_Click");
                 var fm7 = Application.OpenForms.OfType<Form7_Mail_send_boX>().Last();
                 Forms.Get<CheckBox>(fm7, "checkBox_MitsumoriPDF").Checked = true;
+                var addr = Forms.Get<TextBox>(fm7, "textBox_MailAddr");
+                addr.Text = "";
+                Forms.Click(fm7, "button_Send_Click");                                // stops: no address
+                addr.Text = "aoki@example.jp";
                 Forms.Click(fm7, "button_Send_Click");
+                Assert.Equal("見積書　送信します。", Forms.Get<TextBox>(fm7, "textBox_MailTitle").Text);
                 string zip = Directory.GetFiles(s.PathOf("ZIP"), "*.zip").Single();
                 using (var z = Ionic.Zip.ZipFile.Read(zip))
                     Assert.Equal(new[] { Path.GetFileName(s.Fm1.cur_pdf_M0name.Replace('\\', '/')) }, z.Entries.Select(e => e.FileName).ToArray());

@@ -116,6 +116,32 @@ namespace Tests
         }
 
         [Fact]
+        public void Monthly_invoice_print_hands_on_only_the_pdfs_made_and_steps_without_data_say_so()
+        {
+            using (var s = new Slip())
+            {
+                var fm8 = OpenList(s);
+                var print = Forms.Get<Button>(fm8, "button_Ikkatsu_Print");
+                var color = print.BackColor;
+                Run<Form8_Ikkatsu_prinT>(fm8, "button_Ikkatsu_Print_Click");                 // no invoice excel yet
+                Assert.Equal("一括印刷異常", Application.OpenForms.OfType<Form_Errmsg_boX>().Last().Text);
+                Assert.Equal(color, print.BackColor);
+
+                Run<Form8_Ikkatsu_excel>(fm8, "button_Ikkatsu_edit_Click");
+                Forms.Click(fm8, "button_Ikkatsu_Print_Click");
+                var printing = Application.OpenForms.OfType<Form8_Ikkatsu_prinT>().Last();
+                Forms.Answering(() => Forms.Until(() => printing.IsDisposed));        // the PDF step ends in the Excel host's message
+                Assert.Empty(fm8.Ikkatsu_pdf_name_array);
+                Assert.Equal(color, print.BackColor);
+
+                Forms.Click(fm8, "button_Prev_Click");
+                Run<Form8_Ikkatsu_excel>(fm8, "button_Ikkatsu_edit_Click");
+                Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(),
+                    f => Forms.Get<Label>(f, "label_msg").Text == "履歴データが無いか、未だ作成されていません！！");
+            }
+        }
+
+        [Fact]
         public void Monthly_invoice_excel_sums_the_slips_of_the_customer()
         {
             using (var s = new Slip())

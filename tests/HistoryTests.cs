@@ -20,6 +20,9 @@ namespace Tests
                 s.Get<TextBox>("textBox_USER2").Text = "本店,営業部";
                 s.Get<TextBox>("textBox_MSG1").Text = "納期,10日";
                 CreatePrintMailTests.Create(s);
+                string dat = Directory.GetFiles(s.PathOf("DATA")).Single();
+                File.AppendAllText(dat, "P,9\n");                                    // a line cut short
+                int badLine = File.ReadAllLines(dat).Length;
                 Forms.Click(s.Fm1, "button_SINKI_Click");
                 Assert.Equal("", s.Grid1[1, 0].Value);
 
@@ -46,6 +49,10 @@ namespace Tests
                 Assert.Equal("1,200", s.Grid1[5, 0].Value.ToString().Trim());
                 Assert.Equal("\\2,940", s.Get<TextBox>("textBox_Goukei").Text.Replace("円", ""));
                 Assert.Equal("2026年 1月31日", s.Get<TextBox>("textBox_Seikyuubi").Text);
+                Func<string> log = () => string.Concat(Directory.GetFiles(s.PathOf("LOG"), "*", SearchOption.AllDirectories)
+                    .Select(f => File.ReadAllText(f, System.Text.Encoding.GetEncoding(932))));
+                Forms.Until(() => log().Contains("行目"));
+                Assert.Contains(" " + badLine + "行目", log());
                 Forms.Until(() => s.Get<TextBox>("textBox_No_code").BackColor == System.Drawing.Color.LightPink, 2000);
                 Assert.Equal(System.Drawing.Color.LightPink, s.Get<TextBox>("textBox_No_code").BackColor);
             }

@@ -56,6 +56,28 @@ namespace Tests
         }
 
         [Fact]
+        public void Old_file_delete_takes_an_emptied_year_box_and_gives_the_close_button_back_after_an_error()
+        {
+            using (var s = new Slip())
+            {
+                Directory.CreateDirectory(s.PathOf("LOG", "ab"));             // a folder name too short for a year
+                var fm = Open(s);
+                Forms.Click(fm, "button_File_delete_Click");
+                var fmb = Application.OpenForms.OfType<FormB_File_deletE>().Last();
+                var log = Forms.Get<TextBox>(fmb, "textBox_Log");
+                log.Text = "";
+                Forms.Click(fmb, "button_Log_left_Click");
+                Assert.Equal((DateTime.Today.Year - 1).ToString(), log.Text);
+
+                Forms.Get<CheckBox>(fmb, "checkBox_LOG").Checked = true;
+                Forms.Click(fmb, "button_start_Click");
+                Assert.Equal("ファイル削除エラー", Application.OpenForms.OfType<Form_Errmsg_boX>().Last().Text);
+                Assert.True(Forms.Get<Button>(fmb, "button_close").Enabled);
+                Assert.True(Forms.Get<Button>(fmb, "button_close").Visible);
+            }
+        }
+
+        [Fact]
         public void Maker_form_stays_locked_and_closes_on_a_wrong_password()
         {
             using (var s = new Slip())

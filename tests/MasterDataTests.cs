@@ -100,6 +100,30 @@ namespace Tests
         }
 
         [Fact]
+        public void Master_files_that_are_there_but_cannot_be_read_are_reported()
+        {
+            using (var s = new Slip())
+            {
+                new Class_Tani_controlL(s.Fm1);                                   // no unit file yet: nothing to report
+                Assert.Empty(Application.OpenForms.OfType<Form_Errmsg_boX>());
+                File.WriteAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), new[] { "1,個", "3", "2,箱" }, Sjis);
+                new Class_Tani_controlL(s.Fm1);
+                File.WriteAllText(s.PathOf("SETTEI", "MSG_FILE.csv"), "001,御見積", Sjis);
+                File.WriteAllText(s.PathOf("SETTEI", "SYOUHIN_FILE.csv"), "0001,ナット,袋,80", Sjis);
+                Action<string, Action> locked = (name, load) =>
+                {
+                    using (new FileStream(s.PathOf("SETTEI", name), FileMode.Open, FileAccess.ReadWrite, FileShare.None)) load();
+                };
+                locked("MSG_FILE.csv", () => new Class_MSG_FILE_controlL(s.Fm1));
+                locked("SYOUHIN_FILE.csv", () => new Class_Syouhin_controlL(s.Fm1));
+                locked("MY_FILE.csv", () => s.Fm1.Class_My_data_Controll.road_My_data_file());
+                Assert.Equal(new[] { "TANI_FILE.csv", "MSG_FILE.csv", "MY_FILE.csv" },
+                    Application.OpenForms.OfType<Form_Errmsg_boX>().Select(f => f.Text).ToArray());
+                Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(), f => Forms.Get<Label>(f, "label_msg").Text.StartsWith("商品ファイル読込異常"));
+            }
+        }
+
+        [Fact]
         public void Products_are_added_changed_and_deleted_in_the_product_file()
         {
             using (var s = new Slip())

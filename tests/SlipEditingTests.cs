@@ -103,7 +103,11 @@ namespace Tests
                 Forms.Get<TextBox>(tani, "textBox_tani").Text = "ケース";
                 Forms.Click(tani, "button_Regist_Click");
                 Assert.Equal(new[] { "1,個", "2,ケース" }, File.ReadAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), System.Text.Encoding.GetEncoding(932)));
-                Forms.Get<ListBox>(tani, "listBox1").SelectedIndex = 1;
+                Forms.Get<TextBox>(tani, "textBox_code").Text = "1";
+                Forms.Click(tani, "button_Delete_Click");
+                Assert.Equal(new[] { "2,ケース" }, File.ReadAllLines(s.PathOf("SETTEI", "TANI_FILE.csv"), System.Text.Encoding.GetEncoding(932)));
+                Assert.Equal("1", Forms.Get<Class_Tani_controlL>(tani, "Class_Tani_controll").delete_tani_item.code);
+                Forms.Get<ListBox>(tani, "listBox1").SelectedIndex = 0;
                 Forms.Click(tani, "button_Select_Click");
                 Editing(s, 1, 2);
                 Assert.Equal("ケース", s.Grid1[3, 1].Value);
@@ -251,6 +255,13 @@ namespace Tests
                 Forms.Get<ListBox>(box, "listBox1").SelectedIndex = 0;
                 Forms.Click(box, "button_Select_Click");
                 Assert.Equal("お支払は月末締め翌月末払い", s.Get<TextBox>("textBox_MSG2").Text);
+
+                Forms.Click(s.Fm1, "button_Form_MSG4_BOX_Click");
+                box = Open<Form_MSG4_boX>();
+                Forms.Get<TextBox>(box, "textBox_code").Text = "1";
+                Forms.Click(box, "button_Delete_Click");
+                Assert.Empty(File.ReadAllLines(s.PathOf("SETTEI", "MSG_FILE.csv")));
+                Assert.Equal("001", Forms.Get<Class_MSG_FILE_controlL>(box, "Class_MSG_FILE_controll").delete_item.codeno);
             }
         }
 

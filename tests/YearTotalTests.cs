@@ -59,7 +59,24 @@ namespace Tests
                 Assert.Contains(Application.OpenForms.OfType<Form_MSG_Timer>(),     // the short history file is not counted silently
                     f => Forms.Get<Label>(f, "label_msg").Text.Contains("1件"));
 
-                var fm88 = Application.OpenForms.OfType<Form88_Totalling>().Last();   // a year without slips leaves no run window
+                var fm88 = Application.OpenForms.OfType<Form88_Totalling>().Last();
+                string written = Forms.Get<ListBox>(fm88, "listBox_csv").Items.Cast<object>().Single().ToString();
+                var grid = Forms.Get<DataGridView>(fm88, "dataGridView1");
+                int rows = grid.Rows.Count;
+                File.Delete(written);
+                Directory.CreateDirectory(written);                                      // the csv cannot be written again
+                using (var ok = new Timer { Interval = 100 })
+                {
+                    ok.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK; };
+                    ok.Start();
+                    Forms.Click(fm88, "button_AllUser_SEL_Click");
+                    Forms.Click(fm88, "button_Run_Click");
+                    var again = Application.OpenForms.OfType<Form88_Totalling_run>().Last();
+                    Forms.Until(() => again.IsDisposed);
+                }
+                Assert.Equal(rows, grid.Rows.Count);                                    // the last total stays shown
+
+                // a year without slips leaves no run window
                 Forms.Get<NumericUpDown>(fm88, "numericUpDown_year").Value = DateTime.Today.Year - 1;
                 Forms.Click(fm88, "button_AllUser_SEL_Click");
                 Forms.Click(fm88, "button_Run_Click");

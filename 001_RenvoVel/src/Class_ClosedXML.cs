@@ -59,9 +59,10 @@ namespace Invoice_controll_system
 
 
             //エクセルファイルからシート数、行、列情報を読み取る
+            ClosedXML.Excel.XLWorkbook workbook = null;
             try
             {
-                ClosedXML.Excel.XLWorkbook workbook = new ClosedXML.Excel.XLWorkbook(s_path);
+                workbook = new ClosedXML.Excel.XLWorkbook(s_path);
 
                 this.maxSheet = workbook.Worksheets.Count;  //シート数を取得
 
@@ -97,7 +98,12 @@ namespace Invoice_controll_system
             }
             catch
             {
+                errmsg = "エクセルファイルのOPEN時、異常が発生しました！！　" + filepath;
                 use_str_array = false;
+            }
+            finally
+            {
+                if (workbook != null) workbook.Dispose();
             }
 
             // use_str_array を返す
@@ -130,9 +136,9 @@ namespace Invoice_controll_system
         {
             if (use_str_array)
             {
+                ClosedXML.Excel.XLWorkbook book = null;
                 try
                 {
-                    ClosedXML.Excel.XLWorkbook book;
                     ClosedXML.Excel.IXLWorksheet sheet;
                     book = new ClosedXML.Excel.XLWorkbook(filepath);
 
@@ -158,6 +164,10 @@ namespace Invoice_controll_system
                 {
                     errmsg="エクセルファイルのOPEN時、異常が発生しました！！　" + filepath;
                     use_str_array = false;
+                }
+                finally
+                {
+                    if (book != null) book.Dispose();
                 }
             }
 
@@ -198,10 +208,10 @@ namespace Invoice_controll_system
                 for (int sheet_cnt = 1; sheet_cnt <= maxSheet; sheet_cnt++)
                 {
                     //行は4行目から
-                    for (int timeindex = 4; timeindex < lastRow; timeindex++)
+                    for (int timeindex = 4; timeindex < Rawcolumn_array[sheet_cnt - 1].lastRow; timeindex++)
                     {
                         //列は1列目から
-                        for (int tagindex = 1; tagindex < lastColumn; tagindex++)
+                        for (int tagindex = 1; tagindex < Rawcolumn_array[sheet_cnt - 1].lastColumn; tagindex++)
                         {
                             string sstr = str_array[sheet_cnt - 1, timeindex, tagindex];
                             if (sstr == "")

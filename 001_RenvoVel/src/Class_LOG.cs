@@ -74,11 +74,12 @@ namespace Invoice_controll_system
                 string textdate = string.Format("{0:0000}/{1:00}/{2:00} {3:00}:{4:00}:{5:00},", 
                     cdt.Year, cdt.Month, cdt.Day, cdt.Hour, cdt.Minute,cdt.Second);
 
-                while (Log_q_tbl.Count > 0)
+                while (true)
                 {
                     string outbuf;
                     lock (Log_q_tbl)
                     {
+                        if (Log_q_tbl.Count == 0) { run_flg = false; break; }
                         outbuf = textdate + Log_q_tbl.Dequeue() + '\n';
                     }
                    
@@ -87,8 +88,6 @@ namespace Invoice_controll_system
                     //非同期呼び出し継続時速度を落とす必要がるようだが・・とりあえず遅延即席てきとーで
                     System.Threading.Thread.Sleep(20);
                 }
-
-                run_flg = false;
             });
         }
 

@@ -77,6 +77,12 @@ namespace Invoice_controll_system
             }
             catch
             {
+                if (File.Exists(fm1.Class_property.get_MSG_FILE_path()))
+                {
+                    errmsg = "MSGファイルの読み込みエラー！！ ";
+                    fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, errmsg);
+                    new Class_Err_dialoG(errmsg, "MSG_FILE.csv");
+                }
             }
             MSG_data_item_tbl = queuq.ToArray();
 
@@ -185,7 +191,7 @@ namespace Invoice_controll_system
                 if (string.Compare(delcode, MSG_data_item_tbl[inxt].codeno) == 0)
                 {
                     delete_item = MSG_data_item_tbl[inxt];
-                    MSG_data_item_tbl[inxt].codeno = "xxx";
+                    MSG_data_item_tbl[inxt] = new MSG_data_iteM { codeno = "xxx" };
                     resval = true;
                     break;
                 }

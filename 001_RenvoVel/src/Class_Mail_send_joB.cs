@@ -17,17 +17,19 @@ namespace Invoice_controll_system
 
             mail_send_result = 0;
 
+            Microsoft.Office.Interop.Outlook.Application o1 = null;
+            Microsoft.Office.Interop.Outlook.MailItem mail = null;
             try
             {
                         //new Outlook
-                    Microsoft.Office.Interop.Outlook.Application o1 =
+                    o1 =
                                     (Microsoft.Office.Interop.Outlook.Application)
                                     System.Activator.CreateInstance(
                                     System.Type.GetTypeFromCLSID(
                                     new Guid("0006F03A-0000-0000-C000-000000000046")));
                     put_log("o1=new OutLook.Appication()");
 
-                    Microsoft.Office.Interop.Outlook.MailItem mail =
+                    mail =
                     o1.CreateItem(
                     Microsoft.Office.Interop.Outlook.OlItemType.olMailItem) as
                         Microsoft.Office.Interop.Outlook.MailItem;
@@ -86,6 +88,11 @@ namespace Invoice_controll_system
                 put_log("System-err at mail send use Outlook");
                 mail_send_result = 1;
              }
+            finally
+            {
+                if (mail != null) Marshal.ReleaseComObject(mail);
+                if (o1 != null) Marshal.ReleaseComObject(o1);
+            }
         }
 
         private void put_log(string logmsg)

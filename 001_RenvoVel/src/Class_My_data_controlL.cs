@@ -80,6 +80,12 @@ namespace Invoice_controll_system
                           }
             catch
             {
+                if (File.Exists(fm1.Class_property.get_Path_My_filE()))
+                {
+                    string smsg = "自社ファイルの読み込みエラー！！ ";
+                    fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, smsg);
+                    new Class_Err_dialoG(smsg, "MY_FILE.csv");
+                }
             }
             My_data_item_tbl = q.ToArray();
         }

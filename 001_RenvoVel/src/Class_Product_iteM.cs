@@ -291,10 +291,12 @@ namespace Invoice_controll_system
             if (fileuse)
             {
                 this.samefile_delete_if(this.spath_for_delete, this.Filename_item.cur_No, this.Filename_item.cur_User);
-                this.write_to_DATAfile(this.yyyy_pathname);
-                string sLLL = "作成  No.=" + this.Filename_item.cur_No;
-                sLLL = sLLL + " " + this.Filename_item.cur_Mdate + " " + this.Filename_item.cur_Ndate;
-                fm1.Listbox_log_controll.q_Listbox_and_Log(sLLL);
+                if (this.write_to_DATAfile(this.yyyy_pathname))
+                {
+                    string sLLL = "作成  No.=" + this.Filename_item.cur_No;
+                    sLLL = sLLL + " " + this.Filename_item.cur_Mdate + " " + this.Filename_item.cur_Ndate;
+                    fm1.Listbox_log_controll.q_Listbox_and_Log(sLLL);
+                }
             }
             return this.yyyy_pathname;
         }
@@ -355,12 +357,14 @@ namespace Invoice_controll_system
             try
             {
                 System.Text.Encoding enc = System.Text.Encoding.GetEncoding(932);
-                StreamWriter sw = new StreamWriter(s_yyyy_pathname, false, enc);
-                sw.Write(this.str_HeadeR);
-                sw.Write(this.str_User_iteM);
-                sw.Write(this.str_My_iteM);
-                sw.Write(this.str_Line_datA);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(s_yyyy_pathname, false, enc))
+                {
+                    sw.Write(this.str_HeadeR);
+                    sw.Write(this.str_User_iteM);
+                    sw.Write(this.str_My_iteM);
+                    sw.Write(this.str_Line_datA);
+                    sw.Close();
+                }
             }
             catch
             {
@@ -401,6 +405,7 @@ namespace Invoice_controll_system
                 }
                 catch
                 {
+                    this.fm1.Listbox_log_add("プロダクトファイル削除エラー " + swh);
                     iRslt = 0;
                 }
             }
@@ -427,11 +432,12 @@ namespace Invoice_controll_system
             this.r_cyouhyou_tbl = new Class_Product_iteM.Cyouhyou_tbL();
             string s1 = string.Empty;
             System.Text.Encoding enc = System.Text.Encoding.GetEncoding(932);
+            StreamReader sr = null;
             try
             {
                 this.fm1.clr_Line_item_tbl();
 
-                StreamReader sr = new StreamReader(spath, enc);
+                sr = new StreamReader(spath, enc);
                 this.Filename_item = new Class_Product_iteM.Filename_iteM();
                 this.Filename_item.cur_pathname = spath;
                 string str_fn = Path.GetFileName(this.Filename_item.cur_pathname);
@@ -509,7 +515,7 @@ namespace Invoice_controll_system
                 this.r_cyouhyou_tbl.My_item.mymsg5 = cols[6];
                 this.r_cyouhyou_tbl.My_item.kouzamsg = cols[7];
                 this.r_cyouhyou_tbl.My_item.setteimsg = cols[8];
-                cont_cellmojisuu = 0;
+                cont_cellmojisuu = 3;
                 while (sr.Peek() >= 0)
                 {
                     s1 = sr.ReadLine();
@@ -537,18 +543,19 @@ namespace Invoice_controll_system
                                 fm1.Line_item_tbl[itarget - 1] = targetiTEM;
                             }
                         }
-                        cont_cellmojisuu++;
                     }
                     else
                     {
                         s1 = string.Format("Line_datA err {0}  {1}行目", spath, (cont_cellmojisuu+1).ToString());
                         this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log,s1);
                     }
+                    cont_cellmojisuu++;
                 }
                 sr.Close();
             }
             catch
             {
+                if (sr != null) sr.Close();
                 s_err = "File-open invalid " + spath;
                 this.fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, s_err);
                 bRslt = false;

@@ -368,18 +368,20 @@ namespace Invoice_controll_system
                 System.Threading.Thread.Sleep(100);
                 Rireki_iteM[] wtbl = wquoque.ToArray();
 
-                StreamWriter wsw = new StreamWriter(filename, false, Encoding.GetEncoding("shift_jis"));
-                foreach (Rireki_iteM ans in wtbl)
+                using (StreamWriter wsw = new StreamWriter(filename, false, Encoding.GetEncoding("shift_jis")))
                 {
-                    string wstr = "";
+                    foreach (Rireki_iteM ans in wtbl)
+                    {
+                        string wstr = "";
 
-                    wstr = get_line_from_Rireki_iteM(ans);
+                        wstr = get_line_from_Rireki_iteM(ans);
 
-                    wsw.WriteLine(wstr);
-                    wn++;
+                        wsw.WriteLine(wstr);
+                        wn++;
 
+                    }
+                    wsw.Close();
                 }
-                wsw.Close();
             }
             catch
             {

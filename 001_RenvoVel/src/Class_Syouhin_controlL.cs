@@ -100,7 +100,12 @@ public class Syouhin_iteM
             }
             catch
             {
-
+                if (File.Exists(fm1.Class_property.get_Path_syouhin_file()))
+                {
+                    string ss = "商品ファイル読込異常 " + fm1.Class_property.get_Path_syouhin_file();
+                    fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, ss);
+                    new Form_MSG_Timer(ss, 2000, true).Show();
+                }
             }
 
             Syouhin_item_tbl = Syouhin_item_q_tbl.ToArray();
@@ -112,18 +117,19 @@ public class Syouhin_iteM
         public async void Save_Syouhin_file()
         {
             Syouhin_file_run = true;
+            Syouhin_iteM[] tbl = (Syouhin_iteM[])Syouhin_item_tbl.Clone();
 
             await System.Threading.Tasks.Task.Run(() =>
             {
                 using (StreamWriter sw = new StreamWriter(fm1.Class_property.get_Path_syouhin_file(), false, Encoding.GetEncoding("shift_jis")))
                 {
-                    int wlength = Syouhin_item_tbl.Length;
+                    int wlength = tbl.Length;
                     for (int i = 0; i < wlength; i++)
                     {
-                        string wln = Syouhin_item_tbl[i].syouhincode + ",";
-                        wln += Syouhin_item_tbl[i].syouhinmei + ",";
-                        wln += Syouhin_item_tbl[i].tanni + ",";
-                        wln += Syouhin_item_tbl[i].tanka;
+                        string wln = tbl[i].syouhincode + ",";
+                        wln += tbl[i].syouhinmei + ",";
+                        wln += tbl[i].tanni + ",";
+                        wln += tbl[i].tanka;
                         sw.WriteLine(wln);
                     }
                     sw.Close();

@@ -55,6 +55,12 @@ namespace Invoice_controll_system
             }
             catch
             {
+                if (File.Exists(svers))
+                {
+                    string se_mesg = "単位参照ファイルの読み込みエラー！！ ";
+                    fm1.Class_log_job.append_log(Class_Log_joB.Log_typE.Err_log, se_mesg);
+                    new Class_Err_dialoG(se_mesg, "TANI_FILE.csv");
+                }
             }
             finally
             {
@@ -180,7 +186,7 @@ namespace Invoice_controll_system
                 if (Tani_item_tbl[i].code == scodeno)
                 {
                     delete_tani_item = Tani_item_tbl[i];
-                    Tani_item_tbl[i].code = "xxx";
+                    Tani_item_tbl[i] = new Tani_iteM { code = "xxx" };
                     bret = true;
                     break;
                 }

@@ -71,8 +71,7 @@ namespace Invoice_controll_system
 
             int sheetcnt = get_Sheet_cnt(last_seq);
 
-            Load_ref_file(fm1.Class_property.get_PATH_TEMPLATE_REF_C());
-            Load_product_file(spath);
+            bool loaded = Load_ref_file(fm1.Class_property.get_PATH_TEMPLATE_REF_C()) && Load_product_file(spath);
 
             fm1.cur_excel_N0name = s_folder + "N0.xlsx";
             fm1.cur_excel_N1name = s_folder + "N1.xlsx";
@@ -94,6 +93,8 @@ namespace Invoice_controll_system
             fm1.cur_pdf_R1name = p_folder + "R1.pdf";
             fm1.cur_pdf_U0name = p_folder + "U0.pdf";
             fm1.cur_pdf_U1name = p_folder + "U1.pdf";
+            if (!loaded)
+                return false;
 
             bool usepdf = fm1.Class_property.get_USE_PDF();
 
@@ -410,10 +411,11 @@ namespace Invoice_controll_system
         {
             int cnt, i;
             Encoding enc = Encoding.GetEncoding("Shift_JIS");
+            StreamReader reader = null;
             try
             {
                 //CSVファイルを開く
-                StreamReader reader = new StreamReader(spath, enc);
+                reader = new StreamReader(spath, enc);
                 Class_E_kingakU egk = new Class_E_kingakU();
 
                 string[] rstr = reader.ReadLine().Split(',');
@@ -484,7 +486,9 @@ namespace Invoice_controll_system
             }
             catch
             {
-
+                if (reader != null) reader.Close();
+                new Form_MSG_Timer("プロダクトファイル読込エラー", 1000, true).Show();
+                return false;
             }
             return true;
         }
@@ -762,6 +766,7 @@ namespace Invoice_controll_system
 
                 }
             }
+            workbook.Dispose();
         }
         private void put_log(string logmsg)
         {

@@ -76,8 +76,7 @@ public Queue<string> queue_xlsx_file_tbl;
             sr.Close();
             string[] l_params = s_line.Split(',');
 
-            add_data(s_user, s_month, l_params[6], l_params[7], l_params[8], l_params[9]);
-             return true;
+            return add_data(s_user, s_month, l_params[6], l_params[7], l_params[8], l_params[9]);
         }
         //-------------------------------------------
         public int search_cur_usercode(string s_usercode)
@@ -353,82 +352,88 @@ public Queue<string> queue_xlsx_file_tbl;
             string str;
 
             sr = new StreamReader(csv_file, Encoding.GetEncoding("Shift_JIS"));
-            string csv_year = sel_year;
-            str = sr.ReadLine();
-             param = str.Split(',');
-            ws.Cell("A1").Value = param[0];
-            ws.Cell("E1").Value = My_invoice;
-
-			int line;
-			if (sel == User_or_allseL.User_SEL)
-			{
-				ws.Cell("C1").Value = "取引先別集計";
-				if (param.Length >= 8)
-				{
-					ws.Cell("A5").Value = "取引先情報";
-					ws.Cell("B4").Value = param[1];
-					ws.Cell("C4").Value = param[2];
-					ws.Cell("E4").Value = param[3];
-					ws.Cell("C5").Value = param[4];
-					ws.Cell("E5").Value = param[5];
-					ws.Cell("C6").Value = param[6];
-					ws.Cell("E6").Value = param[7];
-				}
-				line = 9;
-			}
-			else
-			{
-				ws.Cell("C1").Value = "全取引先集計";
-				line = 5;
-			}
-
-			str = sr.ReadLine();
-            param = str.Split(',');
-            if (param.Length == 9)
+            try
             {
-                var ln = line.ToString();
-                ws.Cell("A" + ln).Value = "売上総計";
-                Class_Double_adD d_add = new Class_Double_adD(param[3], param[5]);
-                if (d_add.ans == null)
-                    d_add.ans = "*";
-
-                ws.Cell("C" + ln).Value = d_add.ans;
-
-                d_add = new Class_Double_adD(param[4], param[6]);
-                if (d_add.ans == null)
-                    d_add.ans = "*";
-
-                ws.Cell("E" + ln).Value = d_add.ans;
-
-                line++;
-                ln = line.ToString();
-                ws.Cell("A" + ln).Value = "売上(" + zeiritsu_0 + "%)";
-                ws.Cell("C" + ln).Value = param[3];
-                ws.Cell("E" + ln).Value = param[4];
-
-                line++;
-                ln = line.ToString();
-                ws.Cell("A" + ln).Value = "売上(" + zeiritsu_1 + "%)";
-                ws.Cell("C" + ln).Value = param[5];
-                ws.Cell("E" + ln).Value = param[6];
-            }
-            line += 3;
-            for (int index = 1; index <= 12; index++)
-            {
+                string csv_year = sel_year;
                 str = sr.ReadLine();
-                param = str.Split(',');
-                string l = line.ToString();
-                ws.Cell("B" + l).Value = param[2];
-                ws.Cell("C" + l).Value = param[3];
-                ws.Cell("D" + l).Value = param[4];
-                ws.Cell("E" + l).Value = param[5];
-                ws.Cell("F" + l).Value = param[6];
+                 param = str.Split(',');
+                ws.Cell("A1").Value = param[0];
+                ws.Cell("E1").Value = My_invoice;
 
-                line++;
+				int line;
+				if (sel == User_or_allseL.User_SEL)
+				{
+					ws.Cell("C1").Value = "取引先別集計";
+					if (param.Length >= 8)
+					{
+						ws.Cell("A5").Value = "取引先情報";
+						ws.Cell("B4").Value = param[1];
+						ws.Cell("C4").Value = param[2];
+						ws.Cell("E4").Value = param[3];
+						ws.Cell("C5").Value = param[4];
+						ws.Cell("E5").Value = param[5];
+						ws.Cell("C6").Value = param[6];
+						ws.Cell("E6").Value = param[7];
+					}
+					line = 9;
+				}
+				else
+				{
+					ws.Cell("C1").Value = "全取引先集計";
+					line = 5;
+				}
+
+				str = sr.ReadLine();
+                param = str.Split(',');
+                if (param.Length == 9)
+                {
+                    var ln = line.ToString();
+                    ws.Cell("A" + ln).Value = "売上総計";
+                    Class_Double_adD d_add = new Class_Double_adD(param[3], param[5]);
+                    if (d_add.ans == null)
+                        d_add.ans = "*";
+
+                    ws.Cell("C" + ln).Value = d_add.ans;
+
+                    d_add = new Class_Double_adD(param[4], param[6]);
+                    if (d_add.ans == null)
+                        d_add.ans = "*";
+
+                    ws.Cell("E" + ln).Value = d_add.ans;
+
+                    line++;
+                    ln = line.ToString();
+                    ws.Cell("A" + ln).Value = "売上(" + zeiritsu_0 + "%)";
+                    ws.Cell("C" + ln).Value = param[3];
+                    ws.Cell("E" + ln).Value = param[4];
+
+                    line++;
+                    ln = line.ToString();
+                    ws.Cell("A" + ln).Value = "売上(" + zeiritsu_1 + "%)";
+                    ws.Cell("C" + ln).Value = param[5];
+                    ws.Cell("E" + ln).Value = param[6];
+                }
+                line += 3;
+                for (int index = 1; index <= 12; index++)
+                {
+                    str = sr.ReadLine();
+                    param = str.Split(',');
+                    string l = line.ToString();
+                    ws.Cell("B" + l).Value = param[2];
+                    ws.Cell("C" + l).Value = param[3];
+                    ws.Cell("D" + l).Value = param[4];
+                    ws.Cell("E" + l).Value = param[5];
+                    ws.Cell("F" + l).Value = param[6];
+
+                    line++;
+                }
+                workbook.SaveAs(xlsx_wfile);
             }
-            workbook.SaveAs(xlsx_wfile);
-            workbook.Dispose();
-            sr.Close();
+            finally
+            {
+                workbook.Dispose();
+                sr.Close();
+            }
 
             return xlsx_wfile;
         }
@@ -470,13 +475,14 @@ public Queue<string> queue_xlsx_file_tbl;
                     csv_tbl_length--;
 
                 int page_tbl;
-                page_tbl = csv_tbl_length / 20;
-                if (csv_tbl_length % 20 > 0)
+                page_tbl = (csv_tbl_length - 2) / 20;
+                if ((csv_tbl_length - 2) % 20 > 0)
                     page_tbl++;
 
                 int index_csv = csv_tbl_length-2;
                 int ref_index_big = 0;
                 int xlsx_file_count = 0;
+                xlsx_wfile = "";
                while (ref_index_big < index_csv)
                 {
                     //------------------------------------

@@ -46,11 +46,17 @@ namespace Invoice_controll_system
                             BitConverter.ToUInt32(rnd_bytes, 0) % 10000);
 
             Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile();
-            zip.Password = password;
-            zip.AddDirectory(s_folder);
-            
-            zip.Save(zip_file);
-            zip.Dispose();
+            try
+            {
+                zip.Password = password;
+                zip.AddDirectory(s_folder);
+
+                zip.Save(zip_file);
+            }
+            finally
+            {
+                zip.Dispose();
+            }
 
             return password;
         }

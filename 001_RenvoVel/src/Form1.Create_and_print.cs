@@ -91,6 +91,7 @@ namespace Invoice_controll_system
         {
             cur_step = 1;
             string strmsg;
+            bool created = false;
             if (edit_Cyouhyou_pagE_View() == true)
             {
                 cur_step = 2;
@@ -100,7 +101,7 @@ namespace Invoice_controll_system
 
                 cur_step = 3;
                 Class_ToExcel prnt = new Class_ToExcel(this);
-                prnt.Convert_ToExcel_Pdf(Class_Product_item.str_No, Excel_pdf_use_tbl, cur_productfilename, Class_Product_item.str_Last_lineno);
+                created = prnt.Convert_ToExcel_Pdf(Class_Product_item.str_No, Excel_pdf_use_tbl, cur_productfilename, Class_Product_item.str_Last_lineno);
                
                 cur_step = 4;
 
@@ -122,12 +123,14 @@ namespace Invoice_controll_system
                 cur_step = 5;
             }
 
-            
-            strmsg = extract_No(cur_excel_N0name) + " EXCEL,PDF 作成";
-            Form fm = new Form_MSG_Timer("EXCEL、PDF   作成終了",250);
-            fm.Show();
+            if (created)
+            {
+                strmsg = extract_No(cur_excel_N0name) + " EXCEL,PDF 作成";
+                Form fm = new Form_MSG_Timer("EXCEL、PDF   作成終了",250);
+                fm.Show();
 
-            Listbox_log_controll.q_Listbox_and_Log(strmsg);
+                Listbox_log_controll.q_Listbox_and_Log(strmsg);
+            }
 
             cur_step = 99;
             button_SAKUSEI.BackColor = Color.White;

@@ -111,6 +111,7 @@ namespace Invoice_controll_system
 
             Form_MSG_Timer ST = new Form_MSG_Timer("取引先コード：" + S_user + " 伝票番号：" + S_no + " 削除中  ", 1000);
             ST.ShowDialog();
+            ST.Dispose();
 
             string S_folder;
             //データ、Excel、PDFの各フォルダより伝票番号と取引先コードで探し、見つかったら消去

@@ -44,7 +44,7 @@ namespace Invoice_controll_system
                fontsz = fontsz * (float)class_Edit_scalE.bairitu;
             }
             gview.DefaultCellStyle.Font = new Font("MS ゴシック", fontsz );
-            dataGridView1.ColumnHeadersVisible = true;
+            gview.ColumnHeadersVisible = true;
             gview.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
             gview.RowHeadersVisible = false;  //行ヘッダを非表示にする
 

@@ -86,6 +86,7 @@ namespace Invoice_controll_system
         private void button_Send_Click(object sender, EventArgs e)
         {
             this.label6.Text = "";
+            this.dstr = "";
             bool pdf_sent = false;
             bool input_err = false;
             string cur_pdf_M0name = "";

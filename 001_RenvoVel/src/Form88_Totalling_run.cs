@@ -114,7 +114,10 @@ namespace Invoice_controll_system {
             // CSV生成
             string filename = fm88_totaling_main.get_csv_file(user_or_allsel);
             //選択した取引先別の集計、全引先集計、全取引先伝票リスト
-            edit_csv_file(user_or_allsel, filename);
+            if (!edit_csv_file(user_or_allsel, filename)) {
+                Close();
+                return;
+            }
             fm88_totaling_main.Join_the_list(user_or_allsel, filename);
             fm88_totaling_main.operate_view(filename, user_or_allsel);
             //

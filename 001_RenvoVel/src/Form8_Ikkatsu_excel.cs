@@ -91,7 +91,7 @@ namespace Invoice_controll_system
                 fm8_userbetsu_list.Disp_rireki_item_list_array.Length==0
                )
             {
-                put_textBox_msg("履歴データが無いか、未だ作成されていません！！");
+                new Form_MSG_Timer("履歴データが無いか、未だ作成されていません！！", 2000, true).Show();
                 ret = 99;
             }
             else
@@ -255,6 +255,7 @@ namespace Invoice_controll_system
             ws.Cell("O35").SetValue(camma_str);
 
             wb.SaveAs(cur_excel_file);
+            wb.Dispose();
             return cur_excel_file;
         }
 

@@ -68,7 +68,7 @@ namespace Invoice_controll_system
                     return;
                 case 1:
                     var pdf_file_name = exe_job();
-                    pdf_file_q.Enqueue(pdf_file_name);
+                    if (pdf_file_name != string.Empty) pdf_file_q.Enqueue(pdf_file_name);
                     pickup_p++;
                     if(pickup_p >= MAX_file_count)
                     {
@@ -80,7 +80,7 @@ namespace Invoice_controll_system
                     //Ikkatsu_pdf_name_arrayに作成したpdfファイル名を設定する
                     fm8_userbetsu_list.Ikkatsu_pdf_name_array = pdf_file_q.ToArray();
                     //一括印刷ボタンの色をonにする
-                    fm8_userbetsu_list.button_Ikkatsu_Print_color_on();
+                    if (pdf_file_q.Count > 0) fm8_userbetsu_list.button_Ikkatsu_Print_color_on();
                     //このフォームはcloseする
                     Close();
                     return;
@@ -92,7 +92,7 @@ namespace Invoice_controll_system
             pickup_p = 0;
             if(fm8_userbetsu_list.Ikkatsu_excel_name_array == null || fm8_userbetsu_list.Ikkatsu_excel_name_array.Length == 0)
             {
-                new Form_Errmsg_boX("印刷するデータは作成されていません！！", "一括印刷異常", System.Drawing.Color.Red);
+                new Form_Errmsg_boX("印刷するデータは作成されていません！！", "一括印刷異常", System.Drawing.Color.Red).Show();
                 tf = false;
             }
             return tf;
@@ -115,6 +115,7 @@ namespace Invoice_controll_system
             if(!Class_Excel_to_Pdf_job.SaveAsPDF(pdf_file_name))
             {
                 System.Windows.Forms.MessageBox.Show("EXCELが既に開かれています。\n閉じてから、再試行してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                pdf_file_name = string.Empty;
             }
             Class_Excel_to_Pdf_job.Dispose();
 

@@ -407,6 +407,7 @@ namespace Invoice_controll_system
             ws.Cell(cell_Str).SetValue(msg);                      // ページ
 
             wb.SaveAs(makeusr_name);
+            wb.Dispose();
 
 
             return makeusr_name;   // excelファイル名

@@ -155,7 +155,8 @@ namespace Invoice_controll_system
 
 
             TextBox tb = get_textbox(index);
-            int s_int = int.Parse(tb.Text);
+            int s_int;
+            if (!int.TryParse(tb.Text, out s_int)) s_int = tod_yy;
             s_int = s_int + para;
 
             if (s_int < tod_yy)
@@ -178,9 +179,16 @@ namespace Invoice_controll_system
         private void button_start_Click(object sender, EventArgs e)
         {
             close_onoff(false);
-            for (int ii = 0; ii < CONT_index; ii++)
+            try
             {
-                delete_job(ii);
+                for (int ii = 0; ii < CONT_index; ii++)
+                {
+                    delete_job(ii);
+                }
+            }
+            catch (Exception ex)
+            {
+                new Class_Err_dialoG(ex.Message, "ファイル削除エラー");
             }
             close_onoff(true);
             pfm.Visible = true;
