@@ -314,7 +314,7 @@ namespace setup
                 {
                     string file_name = System.IO.Path.GetFileName(link_name);
                     //
-                    System.IO.File.Copy (link_name, link_path + file_name);
+                    System.IO.File.Copy (link_name, link_path + file_name, true);
                     count++;
                 }
                 //
