@@ -65,15 +65,10 @@ namespace Tests
                 int rows = grid.Rows.Count;
                 File.Delete(written);
                 Directory.CreateDirectory(written);                                      // the csv cannot be written again
-                using (var ok = new Timer { Interval = 100 })
-                {
-                    ok.Tick += (o, e) => { foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK; };
-                    ok.Start();
-                    Forms.Click(fm88, "button_AllUser_SEL_Click");
-                    Forms.Click(fm88, "button_Run_Click");
-                    var again = Application.OpenForms.OfType<Form88_Totalling_run>().Last();
-                    Forms.Until(() => again.IsDisposed);
-                }
+                Forms.Click(fm88, "button_AllUser_SEL_Click");
+                Forms.Click(fm88, "button_Run_Click");
+                var again = Application.OpenForms.OfType<Form88_Totalling_run>().Last();
+                Forms.Answering(() => Forms.Until(() => again.IsDisposed));             // the run's own error box
                 Assert.Equal(rows, grid.Rows.Count);                                    // the last total stays shown
 
                 // a year without slips leaves no run window
